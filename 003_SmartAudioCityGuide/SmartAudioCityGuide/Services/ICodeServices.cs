@@ -1,0 +1,9 @@
+using System;
+
+namespace SmartAudioCityGuide.Services
+{
+    public interface ICodeServices : IDisposable
+    {
+        string findFirstCode();
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using SmartAudioCityGuide.Models;
+
+namespace SmartAudioCityGuide.Services
+{
+    public interface ILocationServices : IDisposable
+    {
+        void addLocations(Locations location);
+        List<Locations> findLocationsArround(string lat, string lng, double kilometers);
+        List<Locations> findAllLocations();
+        Locations findLocationByLatAndLng(string lat, string lng);
+    }
+}
