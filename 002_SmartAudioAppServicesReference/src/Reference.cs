@@ -1042,6 +1042,7 @@ namespace SmartAudioApp.ServicesReference {
         }
     }
     
+#pragma warning disable 1591
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServicesReference.WebService1Soap")]
     public interface WebService1Soap {
@@ -1106,6 +1107,7 @@ namespace SmartAudioApp.ServicesReference {
         
         SmartAudioApp.ServicesReference.getNameByPhoneIdResponse EndgetNameByPhoneId(System.IAsyncResult result);
     }
+#pragma warning restore 1591
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface WebService1SoapChannel : SmartAudioApp.ServicesReference.WebService1Soap, System.ServiceModel.IClientChannel {
