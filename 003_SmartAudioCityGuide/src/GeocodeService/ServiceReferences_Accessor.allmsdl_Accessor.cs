@@ -1,23 +1,3 @@
-namespace SmartAudioCityGuide.GeocodeService {
-    /// <summary>
-    ///This is an accessor class for the type SmartAudioCityGuide.GeocodeService.IGeocodeService.
-    ///</summary>
-    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("SmartAudioCityGuide.GeocodeService.IGeocodeService")]
-    public interface IGeocodeService_Accessor
-    {
-        /// <summary>
-        /// Text before @ names the shadowed member and the number after it is its parameter count,
-        /// so Geocode takes one request.
-        /// </summary>
-        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Geocode@1")]
-        GeocodeResponse Geocode(GeocodeRequest request);
-        /// <summary>
-        /// Reverse lookup returns the same GeocodeResponse type as Geocode.
-        /// </summary>
-        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ReverseGeocode@1")]
-        GeocodeResponse ReverseGeocode(ReverseGeocodeRequest request);
-    }
-}
 namespace SmartAudioCityGuide.RouteService {
     
     

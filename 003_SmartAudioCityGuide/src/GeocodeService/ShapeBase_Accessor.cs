@@ -87,6 +87,7 @@ namespace SmartAudioCityGuide.GeocodeService
             }
         }
         
+        event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
         /// <summary>
         /// SpecialName marks these as event accessor methods. They are invoked by their
         /// compiler-given names add_PropertyChanged and remove_PropertyChanged, so subscribing

@@ -137,6 +137,7 @@ namespace SmartAudioCityGuide.GeocodeService
             }
         }
         
+        event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
         /// <summary>
         /// This is the event add accessor, reached by its special name so tests can subscribe to
         /// the real PropertyChanged.

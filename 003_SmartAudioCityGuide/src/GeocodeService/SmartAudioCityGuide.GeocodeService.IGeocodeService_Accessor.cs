@@ -706,6 +706,7 @@ namespace SmartAudioCityGuide.GeocodeService
             m_privateObject.Invoke("EndOpen", types, inputs);
         }
 
+        public virtual T GetProperty<T>() where T : class { return ((T)(m_privateObject.Invoke("GetProperty", new System.Type[] {}, new Object[] {}, new System.Type[] { typeof(T) }))); }
         public virtual System.ServiceModel.IExtensionCollection<IContextChannel> Extensions
         {
             [Shadowing("get_Extensions@0")]
