@@ -84,7 +84,7 @@ namespace SmartAudioCityGuide.Tests
 
             ActionResult result = contact.add(new Contacts { name = name, eMail = "someone@example.org", country = "Brazil", city = "Recife", phone = "5581" });
 
-            Assert.Equal("", ((ViewResult)result).ViewName);
+            Assert.Equal("add", ((ViewResult)result).ViewName);
             using (var db = new SmartAudioCityGuideEntities())
             {
                 Assert.Equal("Recife", db.contacts.Single(c => c.name == name).city);

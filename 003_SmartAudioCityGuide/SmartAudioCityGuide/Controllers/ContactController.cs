@@ -8,9 +8,10 @@ namespace SmartAudioCityGuide.Controllers
     {
         private IContactServices contactServices = new ContactServices();
 
+        // Views are named in full: URLs may give the action in any case, the file names have one.
         public ActionResult index()
         {
-            return View();
+            return View("index");
         }
 
         // A contact with an empty required field goes back to the form with the reasons.
@@ -22,7 +23,7 @@ namespace SmartAudioCityGuide.Controllers
                 return View("index", contact);
             }
             contactServices.addContact(contact);
-            return View();
+            return View("add", contact);
         }
 
         protected override void Dispose(bool disposing)

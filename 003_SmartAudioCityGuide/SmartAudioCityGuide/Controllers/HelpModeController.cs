@@ -12,7 +12,7 @@ namespace SmartAudioCityGuide.Controllers
         [Permissions]
         public ActionResult Index()
         {
-            return View(Session["currentUser"]);
+            return View("Index", Session["currentUser"]);
         }
 
         // The page a helper opens from the mail: where the user with this hash is.
@@ -23,7 +23,7 @@ namespace SmartAudioCityGuide.Controllers
             {
                 return View("notFound");
             }
-            return View(userLocation);
+            return View("follow", userLocation);
         }
 
         public string getLatitudeFrom(string hash)
