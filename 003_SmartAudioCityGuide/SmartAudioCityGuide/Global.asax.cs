@@ -1,5 +1,7 @@
+using System.Data.Entity;
 using System.Web.Mvc;
 using System.Web.Routing;
+using SmartAudioCityGuide.Models;
 
 namespace SmartAudioCityGuide
 {
@@ -28,6 +30,12 @@ namespace SmartAudioCityGuide
 
             RegisterGlobalFilters(GlobalFilters.Filters);
             RegisterRoutes(RouteTable.Routes);
+
+            Database.SetInitializer(new InicializeDatabase());
+            using (SmartAudioCityGuideEntities db = new SmartAudioCityGuideEntities())
+            {
+                db.Database.Initialize(false);
+            }
         }
     }
 }

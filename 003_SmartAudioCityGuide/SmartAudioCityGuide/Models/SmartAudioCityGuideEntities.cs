@@ -4,6 +4,11 @@ namespace SmartAudioCityGuide.Models
 {
     public class SmartAudioCityGuideEntities : DbContext
     {
+        public SmartAudioCityGuideEntities()
+            : base("name=SmartAudioCityGuideEntities")
+        {
+        }
+
         public DbSet<Users> users { get; set; }
         public DbSet<Locations> locations { get; set; }
         public DbSet<Comments> comments { get; set; }

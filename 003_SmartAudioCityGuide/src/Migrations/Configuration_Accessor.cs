@@ -48,7 +48,7 @@ namespace SmartAudioCityGuide.Migrations
         /// Provides access to the method "Seed".
         /// </summary>
 [ShadowingAttribute("Seed@1")]
-        public override void Seed(global::SmartAudioCityGuide.Models.SmartAudioCityGuideEntities context)
+        public void Seed(global::SmartAudioCityGuide.Models.SmartAudioCityGuideEntities context)
         {
             System.Type[] a = new System.Type[1];
             object[] b = new object[1];

@@ -52,7 +52,7 @@ namespace SmartAudioCityGuide.Migrations
         /// Provides access to the method "Up".
         /// </summary>
 [ShadowingAttribute("Up@0")]
-        public override void Up()
+        public void Up()
         {
             // Up and Down forward to the wrapped migration instance, so the accessor must be
             // created through AttachShadow before they are called.
@@ -66,7 +66,7 @@ namespace SmartAudioCityGuide.Migrations
         /// Provides access to the method "Down".
         /// </summary>
 [ShadowingAttribute("Down@0")]
-        public override void Down()
+        public void Down()
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
