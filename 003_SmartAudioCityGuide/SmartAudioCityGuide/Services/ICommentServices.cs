@@ -13,5 +13,7 @@ namespace SmartAudioCityGuide.Services
         void editCommentWithIdAndComment(int idComment, string description);
         void deleteComment(int idComment);
         void updateCommentForId(int idComment, Comments newComment);
+        // Declared here too: a lookup by name on the interface type does not see IDisposable.Dispose.
+        new void Dispose();
     }
 }

@@ -10,5 +10,7 @@ namespace SmartAudioCityGuide.Services
         List<Locations> findLocationsArround(string lat, string lng, double kilometers);
         List<Locations> findAllLocations();
         Locations findLocationByLatAndLng(string lat, string lng);
+        // Declared here too: a lookup by name on the interface type does not see IDisposable.Dispose.
+        new void Dispose();
     }
 }

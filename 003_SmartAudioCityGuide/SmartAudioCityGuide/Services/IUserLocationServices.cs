@@ -15,5 +15,7 @@ namespace SmartAudioCityGuide.Services
         UserLocations findUserLocationByHash(string hash);
         void updateLatitudeAndLongitudeByPhoneId(string phoneId, double latitude, double longitude);
         void updateHasById(int idUserLocation, string hash);
+        // Declared here too: a lookup by name on the interface type does not see IDisposable.Dispose.
+        new void Dispose();
     }
 }

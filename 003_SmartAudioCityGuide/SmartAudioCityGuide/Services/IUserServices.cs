@@ -11,5 +11,7 @@ namespace SmartAudioCityGuide.Services
         Users findUserByUserName(string userName);
         Users findUserByPhoneId(string phoneId);
         void updateUser(int idUser, Users newUser);
+        // Declared here too: a lookup by name on the interface type does not see IDisposable.Dispose.
+        new void Dispose();
     }
 }
