@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Migrations;
 using System.Data.Entity.Migrations.Infrastructure;
@@ -21,9 +20,12 @@ namespace SmartAudioCityGuide.Tests
 
         static string ConnectionString(string database)
         {
-            var builder = new NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["SmartAudioCityGuideEntities"].ConnectionString);
-            builder.Database = database;
-            return builder.ConnectionString;
+            using (var db = new SmartAudioCityGuideEntities())
+            {
+                var builder = new NpgsqlConnectionStringBuilder(db.Database.Connection.ConnectionString);
+                builder.Database = database;
+                return builder.ConnectionString;
+            }
         }
 
         static void DropDatabase(string database)
