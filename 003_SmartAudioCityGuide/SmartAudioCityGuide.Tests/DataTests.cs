@@ -28,15 +28,20 @@ namespace SmartAudioCityGuide.Tests
             }
         }
 
-        static void DropDatabase(string database)
+        static void Server(string sql)
         {
             NpgsqlConnection.ClearAllPools();
             using (var connection = new NpgsqlConnection(ConnectionString("postgres")))
-            using (var command = new NpgsqlCommand("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)", connection))
+            using (var command = new NpgsqlCommand(sql, connection))
             {
                 connection.Open();
                 command.ExecuteNonQuery();
             }
+        }
+
+        static void DropDatabase(string database)
+        {
+            Server("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)");
         }
 
         static List<string> Query(string database, string sql)
@@ -83,8 +88,10 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void InitializerCreatesTablesAndSeedRowsOnEmptyDatabase()
         {
+            // As the start command leaves it: the database exists, without tables.
             const string database = "smartaudio_data_initializer";
             DropDatabase(database);
+            Server("CREATE DATABASE \"" + database + "\"");
             var info = new DbContextInfo(typeof(SmartAudioCityGuideEntities), new DbConnectionInfo(ConnectionString(database), "Npgsql"));
             using (var context = (SmartAudioCityGuideEntities)info.CreateInstance())
             {

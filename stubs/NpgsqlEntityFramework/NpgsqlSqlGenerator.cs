@@ -60,6 +60,8 @@ namespace NpgsqlEntityFramework
         readonly Dictionary<string, Scope> variables = new Dictionary<string, Scope>();
         readonly HashSet<string> aliases = new HashSet<string>();
         readonly string parameterPrefix;
+        readonly HashSet<string> treeParameters = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        int parameterNumber;
         string dmlTarget;
 
         public NpgsqlSqlGenerator(string parameterPrefix = "p")
@@ -71,6 +73,8 @@ namespace NpgsqlEntityFramework
 
         public string Generate(DbCommandTree tree)
         {
+            foreach (var parameter in tree.Parameters)
+                treeParameters.Add(parameter.Key);
             var query = tree as DbQueryCommandTree;
             if (query != null)
                 return Relational(query.Query).Sql();
@@ -573,7 +577,10 @@ namespace NpgsqlEntityFramework
 
         string AddParameter(object value, TypeUsage type)
         {
-            string name = parameterPrefix + parameters.Count.ToString(CultureInfo.InvariantCulture);
+            // Named apart from the tree's own parameters (EF's Find, for one, names its key "p0").
+            string name;
+            do name = parameterPrefix + "__" + (parameterNumber++).ToString(CultureInfo.InvariantCulture);
+            while (treeParameters.Contains(name));
             parameters.Add(CreateParameter(name, type, value));
             return "@" + name;
         }
