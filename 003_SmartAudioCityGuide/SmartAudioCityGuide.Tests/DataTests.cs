@@ -96,6 +96,7 @@ namespace SmartAudioCityGuide.Tests
             using (var context = (SmartAudioCityGuideEntities)info.CreateInstance())
             {
                 new InicializeDatabase().InitializeDatabase(context);
+                // Seeding a seeded database adds nothing.
                 InicializeDatabase_Accessor.AttachShadow(new InicializeDatabase()).Seed(context);
             }
             AssertSchemaAndSeed(database);
