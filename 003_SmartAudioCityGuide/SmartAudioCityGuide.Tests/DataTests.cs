@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Migrations;
 using System.Data.Entity.Migrations.Infrastructure;
@@ -21,20 +20,28 @@ namespace SmartAudioCityGuide.Tests
 
         static string ConnectionString(string database)
         {
-            var builder = new NpgsqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["SmartAudioCityGuideEntities"].ConnectionString);
-            builder.Database = database;
-            return builder.ConnectionString;
+            using (var db = new SmartAudioCityGuideEntities())
+            {
+                var builder = new NpgsqlConnectionStringBuilder(db.Database.Connection.ConnectionString);
+                builder.Database = database;
+                return builder.ConnectionString;
+            }
         }
 
-        static void DropDatabase(string database)
+        static void Server(string sql)
         {
             NpgsqlConnection.ClearAllPools();
             using (var connection = new NpgsqlConnection(ConnectionString("postgres")))
-            using (var command = new NpgsqlCommand("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)", connection))
+            using (var command = new NpgsqlCommand(sql, connection))
             {
                 connection.Open();
                 command.ExecuteNonQuery();
             }
+        }
+
+        static void DropDatabase(string database)
+        {
+            Server("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)");
         }
 
         static List<string> Query(string database, string sql)
@@ -81,12 +88,15 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void InitializerCreatesTablesAndSeedRowsOnEmptyDatabase()
         {
+            // As the start command leaves it: the database exists, without tables.
             const string database = "smartaudio_data_initializer";
             DropDatabase(database);
+            Server("CREATE DATABASE \"" + database + "\"");
             var info = new DbContextInfo(typeof(SmartAudioCityGuideEntities), new DbConnectionInfo(ConnectionString(database), "Npgsql"));
             using (var context = (SmartAudioCityGuideEntities)info.CreateInstance())
             {
                 new InicializeDatabase().InitializeDatabase(context);
+                // Seeding a seeded database adds nothing.
                 InicializeDatabase_Accessor.AttachShadow(new InicializeDatabase()).Seed(context);
             }
             AssertSchemaAndSeed(database);
