@@ -19,6 +19,8 @@ namespace SmartAudioCityGuide
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
     public class WebService1 : WebService
     {
+        static readonly string[] visionProblems = { "Normal", "Low vision", "Partially sighted", "Totally blind" };
+
         ICodeServices codeServices = new CodeServices();
         IUserServices userServices = new UserServices();
         IUserLocationServices userLocationServices = new UserLocationServices();
@@ -27,25 +29,14 @@ namespace SmartAudioCityGuide
         EmailController emailController = new EmailController();
         CryptographyController cryptographyController = new CryptographyController();
 
-        // location is "latitude;longitude" (invariant culture), the point of the place.
+        // location is the id of the place, as text.
         [WebMethod]
         public void addComentAndSoundToLocation(string location, byte[] sound, Comments comments, string code)
         {
             checkCode(code);
-            string[] latAndLng = location.Split(';');
-            Models.Locations place = locationServices.findLocationByLatAndLng(latAndLng[0], latAndLng[1]);
-            if (place == null)
-            {
-                place = new Models.Locations
-                {
-                    latitude = double.Parse(latAndLng[0], CultureInfo.InvariantCulture),
-                    longitude = double.Parse(latAndLng[1], CultureInfo.InvariantCulture)
-                };
-                locationServices.addLocations(place);
-            }
             commentServices.addComment(new Models.Comments
             {
-                locationId = place.id,
+                locationId = Convert.ToInt32(location, CultureInfo.InvariantCulture),
                 typeOfCommentId = (int)TypeOfComment.Unknow,
                 description = comments.derivedData,
                 sound = sound,
@@ -103,7 +94,8 @@ namespace SmartAudioCityGuide
             emailController.sendEmailToFollowUser(email, hash);
         }
 
-        // visionProblem is the user's type of blindness, as a number.
+        // visionProblem is what the phone's user said of his sight, one of the phone's texts;
+        // typeOfBlindness is its place in visionProblems (-1 for another text).
         [WebMethod]
         public void addNewUserForApp(string idFacebook, string accessToken, string name, string email, string phoneId, string visionProblem)
         {
@@ -114,7 +106,7 @@ namespace SmartAudioCityGuide
                 name = name,
                 userName = email,
                 phoneId = phoneId,
-                typeOfBlindness = Convert.ToInt32(visionProblem, CultureInfo.InvariantCulture)
+                typeOfBlindness = Array.IndexOf(visionProblems, visionProblem)
             });
         }
 
