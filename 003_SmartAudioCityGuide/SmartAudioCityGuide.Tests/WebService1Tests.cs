@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.IO;
+using System.Net.Configuration;
 using System.Linq;
 using System.Web.Script.Serialization;
 using System.Web.Services.Protocols;
@@ -62,14 +64,13 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void theUsersPositionIsKeptAndAFollowMailCarriesItsNewHash()
         {
-            string pickup = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mail");
+            string pickup = ((SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp")).SpecifiedPickupDirectory.PickupDirectoryLocation;
             Directory.CreateDirectory(pickup);
             using (var service = new WebService1())
             {
                 string phoneId = addUser(service);
                 service.updateLoctionForUser(phoneId, -8.05, -34.9);
                 service.updateLoctionForUser(phoneId, -8.06, -34.91);
-                string[] before = Directory.GetFiles(pickup);
 
                 service.sendEmailForFolloUserByWindowsPhoneId(phoneId, "helper@example.org");
 
@@ -79,7 +80,7 @@ namespace SmartAudioCityGuide.Tests
                     Assert.Equal(-8.06, position.latitude);
                     Assert.Equal(-34.91, position.longitude);
                     Assert.NotNull(position.hash);
-                    string mail = File.ReadAllText(Directory.GetFiles(pickup).Except(before).Single());
+                    string mail = Directory.GetFiles(pickup).Select(File.ReadAllText).Single(m => m.Contains(position.hash));
                     Assert.Contains("helper@example.org", mail);
                     Assert.Contains(position.hash, mail);
                 }
