@@ -34,6 +34,19 @@ namespace SmartAudioCityGuide.Tests
             }
         }
 
+        // Other tests take their own mails out of the pickup folder while this one reads it.
+        static string readMail(string file)
+        {
+            try
+            {
+                return File.ReadAllText(file);
+            }
+            catch (FileNotFoundException)
+            {
+                return "";
+            }
+        }
+
         static string addUser(WebService1 service)
         {
             string phoneId = unique();
@@ -80,7 +93,7 @@ namespace SmartAudioCityGuide.Tests
                     Assert.Equal(-8.06, position.latitude);
                     Assert.Equal(-34.91, position.longitude);
                     Assert.NotNull(position.hash);
-                    string mail = Directory.GetFiles(pickup).Select(File.ReadAllText).Single(m => m.Contains(position.hash));
+                    string mail = Directory.GetFiles(pickup).Select(readMail).Single(m => m.Contains(position.hash));
                     Assert.Contains("helper@example.org", mail);
                     Assert.Contains(position.hash, mail);
                 }
