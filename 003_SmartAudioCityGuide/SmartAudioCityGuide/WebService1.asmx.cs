@@ -29,7 +29,8 @@ namespace SmartAudioCityGuide
         EmailController emailController = new EmailController();
         CryptographyController cryptographyController = new CryptographyController();
 
-        // location is the id of the place, as text.
+        // location is the id of the place, as text. The phone's Comments carries no type: a new
+        // comment is of the type Unknow.
         [WebMethod]
         public void addComentAndSoundToLocation(string location, byte[] sound, Comments comments, string code)
         {
@@ -194,6 +195,7 @@ namespace SmartAudioCityGuide
             userLocationServices.Dispose();
             commentServices.Dispose();
             locationServices.Dispose();
+            emailController.Dispose();
             base.Dispose(disposing);
         }
     }
