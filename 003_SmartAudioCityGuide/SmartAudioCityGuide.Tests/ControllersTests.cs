@@ -25,16 +25,6 @@ namespace SmartAudioCityGuide.Tests
         // The pickup folder of the tests' App.config.
         const string mailFolder = "/tmp/smartaudio-test-mail";
 
-        // On Mono, System.Web's configuration system takes the place of the application's on its
-        // first use outside a hosted site, and from then on the tests' App.config (connection
-        // string, siteUrl, mail settings) is no longer read: put the application's back.
-        static ControllersTests()
-        {
-            System.Web.Configuration.WebConfigurationManager.AppSettings.ToString();
-            typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null,
-                Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
-        }
-
         class FakeSession : HttpSessionStateBase
         {
             readonly Dictionary<string, object> values = new Dictionary<string, object>();
