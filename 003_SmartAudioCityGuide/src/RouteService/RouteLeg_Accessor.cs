@@ -169,6 +169,8 @@ namespace SmartAudioCityGuide.RouteService
             m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
         }
         
+        event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+        
         /// <summary>
         /// Lets a test raise PropertyChanged for any name directly, independent of any setter.
         /// </summary>

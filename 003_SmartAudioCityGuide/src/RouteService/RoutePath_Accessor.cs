@@ -109,6 +109,8 @@ namespace SmartAudioCityGuide.RouteService
             m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
         }
         
+        event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+        
         /// <summary>
         /// Calls the hidden notifier directly so a test can raise PropertyChanged for any property
         /// name without changing a value.

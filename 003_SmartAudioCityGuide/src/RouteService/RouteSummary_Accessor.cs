@@ -146,6 +146,8 @@ namespace SmartAudioCityGuide.RouteService
             m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
         }
         
+        event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
+        
         /// <summary>
         /// Raises PropertyChanged for an arbitrary name without touching any value, so tests can
         /// check subscribers on their own.

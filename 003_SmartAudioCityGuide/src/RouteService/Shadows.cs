@@ -3,6 +3,9 @@ namespace SmartAudioCityGuide.RouteService {
     using System;
     
     
+    public interface IRouteServiceChannel_Accessor : IRouteService_Accessor, System.ServiceModel.IClientChannel {
+    }
+
     /// <summary>
     /// Shadow of the channel interface. It implements the WCF channel interfaces so that tests can
     /// use it wherever a client channel is expected, while every member forwards by name to the
@@ -536,6 +539,19 @@ namespace SmartAudioCityGuide.RouteService {
             Object[] args =  new Object[0];
             this.m_privateObject.Invoke("Dispose", argTypes, args);
         }
+
+        [ShadowingAttribute("GetProperty@0")]
+        public virtual T GetProperty<T>() where T : class {
+            return (T)(this.m_privateObject.Invoke("GetProperty", new Type[0], new Object[0], new Type[] { typeof(T) }));
+        }
+
+        // The interface events are routed to the add and remove methods above.
+        event System.EventHandler<System.ServiceModel.UnknownMessageReceivedEventArgs> System.ServiceModel.IClientChannel.UnknownMessageReceived { add { add_UnknownMessageReceived(value); } remove { remove_UnknownMessageReceived(value); } }
+        event System.EventHandler System.ServiceModel.ICommunicationObject.Closed { add { add_Closed(value); } remove { remove_Closed(value); } }
+        event System.EventHandler System.ServiceModel.ICommunicationObject.Closing { add { add_Closing(value); } remove { remove_Closing(value); } }
+        event System.EventHandler System.ServiceModel.ICommunicationObject.Faulted { add { add_Faulted(value); } remove { remove_Faulted(value); } }
+        event System.EventHandler System.ServiceModel.ICommunicationObject.Opened { add { add_Opened(value); } remove { remove_Opened(value); } }
+        event System.EventHandler System.ServiceModel.ICommunicationObject.Opening { add { add_Opening(value); } remove { remove_Opening(value); } }
     }
 
     /// <summary>
