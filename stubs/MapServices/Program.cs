@@ -15,6 +15,7 @@ namespace MapServices
             var hosts = new List<ServiceHost>
             {
                 GeocodeStandIn.Open(new Uri(GeocodeStandIn.Address)),
+                RouteStandIn.Open(new Uri(RouteStandIn.Address)),
             };
             foreach (var host in hosts)
             {
