@@ -3,6 +3,9 @@ namespace SmartAudioCityGuide.RouteService {
     using System;
     
     
+    /// <summary>
+    ///This is an accessor interface for the type SmartAudioCityGuide.RouteService.IRouteServiceChannel.
+    ///</summary>
     public interface IRouteServiceChannel_Accessor : IRouteService_Accessor, System.ServiceModel.IClientChannel {
     }
 
