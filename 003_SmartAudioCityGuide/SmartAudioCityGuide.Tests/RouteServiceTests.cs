@@ -1,21 +1,36 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.ServiceModel.Configuration;
 using SmartAudioCityGuide.RouteService;
 using Xunit;
 using Assert = Xunit.Assert;
 
 namespace SmartAudioCityGuide.Tests
 {
-    // Opens the routing stand-in in this process unless one already listens on its port.
+    // Opens the routing stand-in in this process at the address of the tests' settings, unless
+    // something already listens there (e.g. a MapServices.exe started beforehand).
     public class RouteStandInFixture : IDisposable
     {
         readonly ServiceHost host;
 
+        // A client built from the endpoint BasicHttpBinding_IRouteService of the tests' settings. The
+        // settings file is read directly: under Mono, once System.Web has started in this process
+        // (other tests), new RouteServiceClient() looks in web configuration, without App.config.
+        public static RouteServiceClient NewClient()
+        {
+            var settings = ServiceModelSectionGroup.GetSectionGroup(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None));
+            var endpoint = settings.Client.Endpoints.Cast<ChannelEndpointElement>().Single(e => e.Name == "BasicHttpBinding_IRouteService");
+            var binding = new BasicHttpBinding();
+            settings.Bindings.BasicHttpBinding.Bindings[endpoint.BindingConfiguration].ApplyConfiguration(binding);
+            return new RouteServiceClient(binding, new EndpointAddress(endpoint.Address));
+        }
+
         public RouteStandInFixture()
         {
-            var address = new Uri(MapServices.RouteStandIn.Address);
+            var address = NewClient().Endpoint.Address.Uri;
             try
             {
                 using (new TcpClient(address.Host, address.Port)) { }
@@ -36,8 +51,7 @@ namespace SmartAudioCityGuide.Tests
     {
         static readonly Credentials Key = new Credentials { ApplicationId = "smartaudio-tests" };
 
-        // Built from the endpoint the configuration names, as the application builds it.
-        readonly RouteServiceClient client = new RouteServiceClient();
+        readonly RouteServiceClient client = RouteStandInFixture.NewClient();
         readonly RouteServiceClient_Accessor routes;
 
         public RouteServiceTests()

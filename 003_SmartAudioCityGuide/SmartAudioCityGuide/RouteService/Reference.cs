@@ -2245,6 +2245,10 @@ namespace SmartAudioCityGuide.RouteService {
         public RouteServiceClient() {
         }
         
+        public RouteServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
         public SmartAudioCityGuide.RouteService.RouteResponse CalculateRoute(SmartAudioCityGuide.RouteService.RouteRequest request) {
             return base.Channel.CalculateRoute(request);
         }
