@@ -7,6 +7,9 @@ using Xunit.Abstractions;
 using Xunit.Sdk;
 
 [assembly: Xunit.TestFramework("SmartAudioCityGuide.Tests.ApplicationConfigurationFirst", "SmartAudioCityGuide.Tests")]
+// Mono keeps the ambient TransactionScope where every thread sees it: while Entity Framework's
+// migrations hold one on a thread, connections opened by tests on other threads fail.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SmartAudioCityGuide.Tests
 {
