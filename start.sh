@@ -12,7 +12,7 @@ run="$top/.run"
 mkdir -p "$run" /tmp/smartaudio-mail
 export MONO_IOMAP=all
 
-dotnet build "${BUILD_TARGET:-SmartAudio.sln}" -nologo -v q
+dotnet build SmartAudio.sln -nologo -v q
 pg_was_up=$(su postgres -c "/usr/lib/postgresql/15/bin/pg_ctl -D '$run/pgdata' status" >/dev/null 2>&1 && echo yes || true)
 "$top/scripts/postgres.sh"
 
@@ -26,10 +26,7 @@ stop() {
 }
 trap stop EXIT INT TERM
 
-mapservices=$(ls "$top"/stubs/MapServices/bin/Debug/net48/MapServices.exe 2>/dev/null || true)
-if [ -n "$mapservices" ]; then
-  mono "$mapservices" > "$run/mapservices.log" 2>&1 & pids+=($!)
-fi
+mono "$top/stubs/MapServices/bin/Debug/net48/MapServices.exe" > "$run/mapservices.log" 2>&1 & pids+=($!)
 
 fastcgi-mono-server4 /applications=/:"$app" /socket=tcp:127.0.0.1:$FCGI_PORT > "$run/fastcgi.log" 2>&1 & pids+=($!)
 
