@@ -40,7 +40,7 @@ namespace SmartAudioCityGuide.Services
         }
 
         // Great-circle distance in kilometers (haversine formula, earth radius 6371 km).
-        private static double distanceInKilometers(double lat1, double lng1, double lat2, double lng2)
+        internal static double distanceInKilometers(double lat1, double lng1, double lat2, double lng2)
         {
             double dLat = (lat2 - lat1) * Math.PI / 180;
             double dLng = (lng2 - lng1) * Math.PI / 180;

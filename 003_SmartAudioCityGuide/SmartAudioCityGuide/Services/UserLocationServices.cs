@@ -46,7 +46,7 @@ namespace SmartAudioCityGuide.Services
         {
             return db.userLocation.ToList()
                 .Where(u => u.windowsPhoneId != userLocation.windowsPhoneId
-                    && distanceInKilometers(userLocation.latitude, userLocation.longitude, u.latitude, u.longitude) <= distance)
+                    && LocationServices.distanceInKilometers(userLocation.latitude, userLocation.longitude, u.latitude, u.longitude) <= distance)
                 .ToList();
         }
 
@@ -79,16 +79,6 @@ namespace SmartAudioCityGuide.Services
                 userLocation.hash = hash;
                 db.SaveChanges();
             }
-        }
-
-        // Great-circle distance in kilometers (haversine formula, earth radius 6371 km).
-        private static double distanceInKilometers(double lat1, double lng1, double lat2, double lng2)
-        {
-            double dLat = (lat2 - lat1) * Math.PI / 180;
-            double dLng = (lng2 - lng1) * Math.PI / 180;
-            double a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2)
-                + Math.Cos(lat1 * Math.PI / 180) * Math.Cos(lat2 * Math.PI / 180) * Math.Sin(dLng / 2) * Math.Sin(dLng / 2);
-            return 6371 * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
         }
 
         protected virtual void Dispose(bool disposing)
