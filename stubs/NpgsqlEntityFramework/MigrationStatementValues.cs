@@ -29,8 +29,6 @@ namespace NpgsqlEntityFramework
 
         public static string Attach(string sql, List<NpgsqlParameter> parameters)
         {
-            if (parameters.Count == 0)
-                return sql;
             string key = Guid.NewGuid().ToString("N");
             pending[key] = parameters;
             return Marker + key + " */ " + sql;

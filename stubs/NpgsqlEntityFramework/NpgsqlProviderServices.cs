@@ -1,5 +1,5 @@
 // Stub: the EF6 provider services for PostgreSQL (stands in for an EF6 PostgreSQL provider, none of
-// which is served). It hands EF's commands to Npgsql, creates/drops/finds databases and offers the
+// which is served). It hands EF's commands to Npgsql, finds and creates databases and offers the
 // migration SQL generator. Registered under the ADO.NET invariant name "Npgsql".
 using System;
 using System.Data.Common;
@@ -66,7 +66,7 @@ namespace NpgsqlEntityFramework
             return new NpgsqlProviderManifest();
         }
 
-        /// <summary>A connection to the server's maintenance database, for creating, finding and dropping databases.</summary>
+        /// <summary>A connection to the server's maintenance database, for finding and creating databases.</summary>
         static NpgsqlConnection ServerConnection(DbConnection connection, out string database)
         {
             var builder = new NpgsqlConnectionStringBuilder(connection.ConnectionString);
@@ -85,7 +85,6 @@ namespace NpgsqlEntityFramework
             using (var command = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = @name", server))
             {
                 command.Parameters.AddWithValue("name", database);
-                if (commandTimeout.HasValue) command.CommandTimeout = commandTimeout.Value;
                 return command.ExecuteScalar() != null;
             }
         }
@@ -97,19 +96,6 @@ namespace NpgsqlEntityFramework
             using (var server = ServerConnection(connection, out database))
             using (var command = new NpgsqlCommand("CREATE DATABASE " + NpgsqlSqlGenerator.Quote(database), server))
             {
-                if (commandTimeout.HasValue) command.CommandTimeout = commandTimeout.Value;
-                command.ExecuteNonQuery();
-            }
-        }
-
-        protected override void DbDeleteDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
-        {
-            NpgsqlConnection.ClearAllPools();
-            string database;
-            using (var server = ServerConnection(connection, out database))
-            using (var command = new NpgsqlCommand("DROP DATABASE IF EXISTS " + NpgsqlSqlGenerator.Quote(database) + " WITH (FORCE)", server))
-            {
-                if (commandTimeout.HasValue) command.CommandTimeout = commandTimeout.Value;
                 command.ExecuteNonQuery();
             }
         }
