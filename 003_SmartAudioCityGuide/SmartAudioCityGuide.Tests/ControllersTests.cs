@@ -1,30 +1,24 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Microsoft.VisualStudio.TestTools.UnitTesting;
 using SmartAudioCityGuide.Controllers;
 using SmartAudioCityGuide.Models;
-using SmartAudioCityGuide.Services;
 using Xunit;
+using static SmartAudioCityGuide.Tests.TestData;
 using Assert = Xunit.Assert;
 
 namespace SmartAudioCityGuide.Tests
 {
     public class ControllersTests
     {
-        // The pickup folder of the tests' App.config.
-        const string mailFolder = "/tmp/smartaudio-test-mail";
-
         class FakeSession : HttpSessionStateBase
         {
             readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -41,40 +35,22 @@ namespace SmartAudioCityGuide.Tests
             public override HttpSessionStateBase Session { get { return session; } }
         }
 
-        class RecordingContactServices : IContactServices
-        {
-            public List<Contacts> added = new List<Contacts>();
-            public void addContact(Contacts contact) { added.Add(contact); }
-            public void Dispose() { }
-        }
-
         // Controller calls outside a request: a context with a session of its own.
-        static T inContext<T>(T controller) where T : Controller
+        static T InContext<T>(T controller) where T : Controller
         {
             controller.ControllerContext = new ControllerContext(new FakeContext(), new RouteData(), controller);
             return controller;
         }
 
-        static string unique() { return Guid.NewGuid().ToString("N"); }
-
-        // The text of the mail file sent to this address.
-        static string mailTo(string email)
-        {
-            string file = Directory.GetFiles(mailFolder, "*.eml").Single(f => File.ReadAllText(f).Contains("To: " + email));
-            string text = File.ReadAllText(file);
-            File.Delete(file);
-            return text;
-        }
-
         [Fact]
         public void ContactAddSavesTheContact()
         {
-            string name = "contact " + unique();
-            var contact = ContactController_Accessor.AttachShadow(inContext(new ContactController()));
+            string name = "contact " + Unique();
+            var contact = ContactController_Accessor.AttachShadow(InContext(new ContactController()));
 
-            ActionResult result = contact.add(new Contacts { name = name, eMail = "someone@example.org", country = "Brazil", city = "Recife", phone = "5581" });
+            var result = (ViewResult)contact.add(new Contacts { name = name, eMail = "someone@example.org", city = "Recife" });
 
-            Assert.Equal("add", ((ViewResult)result).ViewName);
+            Assert.Equal("add", result.ViewName);
             using (var db = new SmartAudioCityGuideEntities())
             {
                 Assert.Equal("Recife", db.contacts.Single(c => c.name == name).city);
@@ -84,21 +60,23 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void ContactAddWithAnEmptyRequiredFieldGoesBackToTheFormUnsaved()
         {
-            var contact = ContactController_Accessor.AttachShadow(inContext(new ContactController()));
-            var services = new RecordingContactServices();
-            contact.contactServices = services;
+            string name = "contact " + Unique();
+            var contact = ContactController_Accessor.AttachShadow(InContext(new ContactController()));
 
-            var result = (ViewResult)contact.add(new Contacts { name = "someone", eMail = "" });
+            var result = (ViewResult)contact.add(new Contacts { name = name, eMail = "" });
 
             Assert.Equal("index", result.ViewName);
             Assert.NotEmpty(result.ViewData.ModelState["eMail"].Errors);
-            Assert.Empty(services.added);
+            using (var db = new SmartAudioCityGuideEntities())
+            {
+                Assert.False(db.contacts.Any(c => c.name == name));
+            }
         }
 
         [Fact]
-        public void FollowShowsWhereTheUserWithTheHashIs()
+        public void FollowShowsWhereTheUserWithTheHashIsAndNothingForAnUnknownHash()
         {
-            string hash = unique();
+            string hash = Unique();
             using (var db = new SmartAudioCityGuideEntities())
             {
                 db.userLocation.Add(new UserLocations { windowsPhoneId = hash, latitude = -8.05, longitude = -34.9, requestTime = DateTime.Now, hash = hash });
@@ -106,24 +84,16 @@ namespace SmartAudioCityGuide.Tests
             }
             var helpMode = HelpModeController_Accessor.AttachShadow(new HelpModeController());
 
-            var result = (ViewResult)helpMode.follow(hash);
-
-            Assert.Equal(-8.05, ((UserLocations)result.Model).latitude);
+            Assert.Equal(-8.05, ((UserLocations)((ViewResult)helpMode.follow(hash)).Model).latitude);
             Assert.Equal("-8.05", helpMode.getLatitudeFrom(hash));
             Assert.Equal("-34.9", helpMode.getLongitudeFrom(hash));
-        }
 
-        [Fact]
-        public void FollowWithAnUnknownHashFindsNothing()
-        {
-            var helpMode = HelpModeController_Accessor.AttachShadow(new HelpModeController());
-
-            Assert.Equal("notFound", ((ViewResult)helpMode.follow(unique())).ViewName);
-            Assert.Null(helpMode.getLatitudeFrom(unique()));
+            Assert.Equal("notFound", ((ViewResult)helpMode.follow(Unique())).ViewName);
+            Assert.Null(helpMode.getLatitudeFrom(Unique()));
         }
 
         // Answers every request on 127.0.0.1:8101 with its method, path and body.
-        static HttpListener echo()
+        static HttpListener Echo()
         {
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:8101/");
@@ -148,7 +118,7 @@ namespace SmartAudioCityGuide.Tests
         public void ConnectGetsAndPostsOverHttp()
         {
             var connect = ConnectController_Accessor.AttachShadow(new ConnectController());
-            using (HttpListener server = echo())
+            using (HttpListener server = Echo())
             {
                 Assert.Equal("GET /json?q=x ", connect.getJson("http://127.0.0.1:8101/json?q=x"));
                 Assert.Equal("GET /sound ", new StreamReader(connect.getMemoryStream("http://127.0.0.1:8101/sound")).ReadToEnd());
@@ -160,31 +130,31 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void EmailsLandInThePickupFolderWithTheirLinks()
         {
-            Directory.CreateDirectory(mailFolder);
+            Directory.CreateDirectory(MailFolder);
             var email = EmailController_Accessor.AttachShadow(new EmailController());
-            string user = unique() + "@example.org", helper = unique() + "@example.org", forgetful = unique() + "@example.org";
+            string user = Unique() + "@example.org", helper = Unique() + "@example.org", forgetful = Unique() + "@example.org";
 
             email.sendEmailToAuthenticateAUser(new Users { name = "Ana", userName = user, hash = "h1" });
             email.sendEmailToFollowUser(helper, "h2");
             email.sendPasswordToUser(forgetful, "secret");
 
-            Assert.Contains("http://127.0.0.1:8080/Email/authenticate?userName=" + Uri.EscapeDataString(user) + "&hash=h1", mailTo(user));
-            Assert.Contains("http://127.0.0.1:8080/HelpMode/follow?hash=h2", mailTo(helper));
-            Assert.Contains("secret", mailTo(forgetful));
+            Assert.Contains("http://127.0.0.1:8080/Email/authenticate?userName=" + Uri.EscapeDataString(user) + "&hash=h1", MailTo(user));
+            Assert.Contains("http://127.0.0.1:8080/HelpMode/follow?hash=h2", MailTo(helper));
+            Assert.Contains("secret", MailTo(forgetful));
         }
 
         [Fact]
         public void AuthenticateLinkConfirmsTheAccountOnlyWithItsOwnHash()
         {
-            string userName = unique() + "@example.org", hash = unique();
+            string userName = Unique() + "@example.org", hash = Unique();
             using (var db = new SmartAudioCityGuideEntities())
             {
                 db.users.Add(new Users { name = "Ana", userName = userName, password = "p", hash = hash });
                 db.SaveChanges();
             }
-            var controller = inContext(new EmailController());
+            var controller = InContext(new EmailController());
 
-            Assert.Equal("notAuthenticated", ((ViewResult)controller.authenticate(userName, unique())).ViewName);
+            Assert.Equal("notAuthenticated", ((ViewResult)controller.authenticate(userName, Unique())).ViewName);
             Assert.Null(controller.Session["currentUser"]);
 
             var result = (RedirectToRouteResult)controller.authenticate(userName, hash);
@@ -193,10 +163,10 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Theory]
-        [InlineData(1, true)]
-        [InlineData(0, false)]
-        [InlineData(null, false)]
-        public void PermissionsLetOnlyAnAuthenticatedUserThrough(int? authenticate, bool through)
+        [InlineData(1)]
+        [InlineData(0)]
+        [InlineData(null)]
+        public void PermissionsLetOnlyAnAuthenticatedUserThrough(int? authenticate)
         {
             var filterContext = new ActionExecutingContext { HttpContext = new FakeContext() };
             if (authenticate != null)
@@ -206,7 +176,7 @@ namespace SmartAudioCityGuide.Tests
 
             PermissionsAttribute_Accessor.AttachShadow(new PermissionsAttribute()).OnActionExecuting(filterContext);
 
-            if (through)
+            if (authenticate == 1)
             {
                 Assert.Null(filterContext.Result);
             }

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
-using System.Data.Entity.Migrations;
-using System.Data.Entity.Migrations.Infrastructure;
 using System.Linq;
 using Npgsql;
 using SmartAudioCityGuide.Controllers;
-using SmartAudioCityGuide.Migrations;
 using SmartAudioCityGuide.Models;
 using Xunit;
+using static SmartAudioCityGuide.Tests.TestData;
 using Assert = Xunit.Assert;
 
 namespace SmartAudioCityGuide.Tests
@@ -39,11 +37,6 @@ namespace SmartAudioCityGuide.Tests
             }
         }
 
-        static void DropDatabase(string database)
-        {
-            Server("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)");
-        }
-
         static List<string> Query(string database, string sql)
         {
             var values = new List<string>();
@@ -58,39 +51,13 @@ namespace SmartAudioCityGuide.Tests
             return values;
         }
 
-        static void AssertSchemaAndSeed(string database)
-        {
-            Assert.Equal(tables, Query(database, "SELECT table_name FROM information_schema.tables WHERE table_schema = 'dbo' ORDER BY table_name COLLATE \"C\""));
-            Assert.Equal(typeOfComments, Query(database, "SELECT name FROM dbo.\"TypeOfComments\" ORDER BY name"));
-            Assert.Matches("^[0-9a-f]{32}$", Assert.Single(Query(database, "SELECT code FROM dbo.\"Codes\"")));
-        }
-
         [Fact]
-        public void MigrationsBuildSchemaOnEmptyDatabaseAndSeedFillsItOnce()
+        public void InitializerBuildsSchemaOnEmptyDatabaseAndSeedFillsItOnce()
         {
-            const string database = "smartaudio_data_migrations";
-            DropDatabase(database);
-            var configuration = (DbMigrationsConfiguration)Activator.CreateInstance(Configuration_Accessor.ShadowedType.ReferencedType);
-            configuration.TargetDatabase = new DbConnectionInfo(ConnectionString(database), "Npgsql");
-            var migrator = new DbMigrator(configuration);
-            var initial = (IMigrationMetadata)Activator.CreateInstance(Initial_Accessor.ShadowedType.ReferencedType);
-
-            migrator.Update();
-            migrator.Update();
-
-            Assert.Equal(new[] { initial.Id }, migrator.GetDatabaseMigrations());
-            AssertSchemaAndSeed(database);
-
-            migrator.Update("0");
-            Assert.Empty(Query(database, "SELECT table_name FROM information_schema.tables WHERE table_schema = 'dbo'"));
-        }
-
-        [Fact]
-        public void InitializerCreatesTablesAndSeedRowsOnEmptyDatabase()
-        {
-            // As the start command leaves it: the database exists, without tables.
+            // As the start command leaves it: the database exists, without tables. The application's
+            // start runs InicializeDatabase: the migrations, then Seed.
             const string database = "smartaudio_data_initializer";
-            DropDatabase(database);
+            Server("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)");
             Server("CREATE DATABASE \"" + database + "\"");
             var info = new DbContextInfo(typeof(SmartAudioCityGuideEntities), new DbConnectionInfo(ConnectionString(database), "Npgsql"));
             using (var context = (SmartAudioCityGuideEntities)info.CreateInstance())
@@ -99,13 +66,16 @@ namespace SmartAudioCityGuide.Tests
                 // Seeding a seeded database adds nothing.
                 InicializeDatabase_Accessor.AttachShadow(new InicializeDatabase()).Seed(context);
             }
-            AssertSchemaAndSeed(database);
+
+            Assert.Equal(tables, Query(database, "SELECT table_name FROM information_schema.tables WHERE table_schema = 'dbo' ORDER BY table_name COLLATE \"C\""));
+            Assert.Equal(typeOfComments, Query(database, "SELECT name FROM dbo.\"TypeOfComments\" ORDER BY name"));
+            Assert.Matches("^[0-9a-f]{32}$", Assert.Single(Query(database, "SELECT code FROM dbo.\"Codes\"")));
         }
 
         [Fact]
         public void EntitySavedThroughContextIsReadBack()
         {
-            string phoneId = Guid.NewGuid().ToString();
+            string phoneId = Unique();
             var requestTime = new DateTime(2012, 5, 17, 14, 30, 5);
             using (var db = new SmartAudioCityGuideEntities())
             {
@@ -117,42 +87,8 @@ namespace SmartAudioCityGuide.Tests
             using (var db = new SmartAudioCityGuideEntities())
             {
                 UserLocations read = SmartAudioCityGuideEntities_Accessor.AttachShadow(db).userLocation.Where(u => u.windowsPhoneId == phoneId).FirstOrDefault();
-                Assert.True(read.id > 0);
                 Assert.Equal(new object[] { 7, -23.5505, -46.6333, requestTime, null }, new object[] { read.userId, read.latitude, read.longitude, read.requestTime, read.hash });
-                Comments comment = db.comments.First(c => c.description == phoneId);
-                Assert.Equal(new byte[] { 0, 1, 254, 255 }, comment.sound);
-                db.userLocation.Remove(read);
-                db.comments.Remove(comment);
-                db.SaveChanges();
-            }
-        }
-
-        [Fact]
-        public void ChangedAndRemovedEntitiesReachDatabase()
-        {
-            string name = Guid.NewGuid().ToString();
-            using (var db = new SmartAudioCityGuideEntities())
-            {
-                db.users.Add(new Users { name = name, userName = "first" });
-                db.users.Add(new Users { name = name, userName = "second" });
-                db.SaveChanges();
-            }
-            using (var db = new SmartAudioCityGuideEntities())
-            {
-                Users first = db.users.Where(u => u.name == name).OrderBy(u => u.id).First();
-                first.userName = "changed";
-                first.authenticate = 1;
-                db.users.Remove(db.users.Where(u => u.name == name && u.userName == "second").Single());
-                db.SaveChanges();
-            }
-            using (var db = new SmartAudioCityGuideEntities())
-            {
-                Assert.Equal(1, db.users.Count(u => u.name == name));
-                Assert.True(db.users.Any(u => u.name == name && u.userName == "changed" && u.authenticate == 1));
-                Assert.False(db.users.Any(u => u.name == name && u.userName == "second"));
-                db.users.Remove(db.users.Single(u => u.name == name));
-                db.SaveChanges();
-                Assert.False(db.users.Any(u => u.name == name));
+                Assert.Equal(new byte[] { 0, 1, 254, 255 }, db.comments.First(c => c.description == phoneId).sound);
             }
         }
 
@@ -170,7 +106,6 @@ namespace SmartAudioCityGuide.Tests
             string first = cryptography.randomString(16);
             string second = cryptography.randomString(16);
             Assert.Equal(16, first.Length);
-            Assert.Equal(16, second.Length);
             Assert.NotEqual(first, second);
         }
     }

@@ -36,11 +36,11 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Fact]
-        public void RegisterGlobalFiltersFillsCollection()
+        public void RegisterGlobalFiltersAddsHandleError()
         {
             var filters = new GlobalFilterCollection();
             MvcApplication_Accessor.RegisterGlobalFilters(filters);
-            Assert.NotEmpty(filters);
+            Assert.IsType<HandleErrorAttribute>(Assert.Single(filters).Instance);
         }
     }
 }

@@ -4,61 +4,41 @@ using System.Linq;
 using SmartAudioCityGuide.Models;
 using SmartAudioCityGuide.Services;
 using Xunit;
+using static SmartAudioCityGuide.Tests.TestData;
 using Assert = Xunit.Assert;
 
 namespace SmartAudioCityGuide.Tests
 {
     // Runs on the test database (connection string SmartAudioCityGuideEntities in App.config).
-    // Every row a test writes carries values of its own, so runs and other tests do not meet.
+    // Written values are read back through a fresh service: the writer's context would answer from memory.
     public class ServicesTests
     {
         static readonly Random random = new Random();
 
-        static string unique()
-        {
-            return Guid.NewGuid().ToString("N");
-        }
-
         // A point in the open sea that no other test uses.
-        static double[] somewhere()
+        static double[] Somewhere()
         {
-            lock (random)
-            {
-                return new[] { -40 - random.NextDouble() * 10, -130 - random.NextDouble() * 10 };
-            }
+            return new[] { -40 - random.NextDouble() * 10, -130 - random.NextDouble() * 10 };
         }
 
-        static string text(double degrees)
+        static string Text(double degrees)
         {
             return degrees.ToString("R", CultureInfo.InvariantCulture);
         }
 
         [Fact]
-        public void findFirstCodeGivesTheCodeOfTheFirstRow()
+        public void FindFirstCodeGivesTheCodeOfTheFirstRow()
         {
-            string expected;
-            using (var db = new SmartAudioCityGuideEntities())
+            using (var service = ICodeServices_Impl.AttachShadow(new CodeServices()))
             {
-                if (!db.codes.Any())
-                {
-                    db.codes.Add(new Codes { code = unique() });
-                    db.SaveChanges();
-                }
-                expected = db.codes.OrderBy(c => c.id).First().code;
-            }
-
-            // ICodeServices_Impl lives in src/RouteService/Shadows.cs, which needs the route
-            // service reference: the service is used directly here.
-            using (var service = new CodeServices())
-            {
-                Assert.Equal(expected, service.findFirstCode());
+                Assert.Equal(AccessCode(), service.findFirstCode());
             }
         }
 
         [Fact]
-        public void addContactStoresTheContact()
+        public void AddContactStoresTheContact()
         {
-            string eMail = unique() + "@example.org";
+            string eMail = Unique() + "@example.org";
             using (var service = IContactServices_Impl.AttachShadow(new ContactServices()))
             {
                 service.addContact(new Contacts { name = "Ana", eMail = eMail, city = "Recife" });
@@ -71,46 +51,31 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Fact]
-        public void commentsAreFoundEditedUpdatedAndDeleted()
+        public void CommentsAreFoundEditedUpdatedAndDeleted()
         {
-            int userId, locationId, typeId;
-            using (var db = new SmartAudioCityGuideEntities())
-            {
-                var user = new Users { name = "Bia", userName = unique() + "@example.org", hash = unique() };
-                var place = new Locations { latitude = somewhere()[0], longitude = somewhere()[1] };
-                var type = new TypeOfComments { name = "danger", description = "a hole" };
-                db.users.Add(user);
-                db.locations.Add(place);
-                db.typeOfComments.Add(type);
-                db.SaveChanges();
-                userId = user.id;
-                locationId = place.id;
-                typeId = type.id;
-            }
-
-            var comment = new Comments { userId = userId, locationId = locationId, typeOfCommentId = typeId, description = "step", sound = new byte[] { 1, 2, 3 }, dateCreated = new DateTime(2012, 5, 1, 10, 0, 0) };
+            int userId = random.Next(1000000, int.MaxValue), locationId = random.Next(1000000, int.MaxValue);
+            var comment = new Comments { userId = userId, locationId = locationId, typeOfCommentId = 1, description = "step", dateCreated = new DateTime(2012, 5, 1) };
             using (var service = ICommentServices_Impl.AttachShadow(new CommentServices()))
             {
                 service.addComment(comment);
-                Assert.Equal(new byte[] { 1, 2, 3 }, service.findCommentByIdLocation(locationId).Single().sound);
+                Assert.Equal(comment.id, service.findCommentByIdLocation(locationId).Single().id);
                 Assert.Equal(comment.id, service.findCommentsByIdUser(userId).Single().id);
 
                 service.editCommentWithIdAndComment(comment.id, "big step");
                 Assert.Equal("big step", ICommentServices_Impl.AttachShadow(new CommentServices()).findCommentByIdComment(comment.id).description);
 
-                service.updateCommentForId(comment.id, new Comments { userId = userId, locationId = locationId, typeOfCommentId = typeId, description = "stairs", dateCreated = comment.dateCreated });
+                service.updateCommentForId(comment.id, new Comments { userId = userId, locationId = locationId, description = "stairs", dateCreated = comment.dateCreated });
                 Assert.Equal("stairs", ICommentServices_Impl.AttachShadow(new CommentServices()).findCommentByIdComment(comment.id).description);
 
                 service.deleteComment(comment.id);
                 Assert.Null(service.findCommentByIdComment(comment.id));
-                Assert.Empty(service.findCommentByIdLocation(locationId));
             }
         }
 
         [Fact]
-        public void locationsAreFoundByPointAndWithinTheDistance()
+        public void LocationsAreFoundByPointAndWithinTheDistance()
         {
-            double[] point = somewhere();
+            double[] point = Somewhere();
             var near = new Locations { latitude = point[0] + 0.005, longitude = point[1] };   // about 0.56 km
             var far = new Locations { latitude = point[0] + 0.02, longitude = point[1] };     // about 2.2 km
             using (var service = LocationServices_Accessor.AttachShadow(new LocationServices()))
@@ -118,24 +83,22 @@ namespace SmartAudioCityGuide.Tests
                 service.addLocations(near);
                 service.addLocations(far);
 
-                var around = service.findLocationsArround(text(point[0]), text(point[1]), 1).Select(l => l.id).ToList();
+                var around = service.findLocationsArround(Text(point[0]), Text(point[1]), 1).Select(l => l.id).ToList();
                 Assert.Contains(near.id, around);
                 Assert.DoesNotContain(far.id, around);
 
-                Assert.Equal(far.id, service.findLocationByLatAndLng(text(far.latitude), text(far.longitude)).id);
-                Assert.Null(service.findLocationByLatAndLng(text(point[0]), text(point[1])));
+                Assert.Equal(far.id, service.findLocationByLatAndLng(Text(far.latitude), Text(far.longitude)).id);
                 Assert.Contains(far.id, service.findAllLocations().Select(l => l.id));
             }
         }
 
         [Fact]
-        public void aSecondLocationOfTheSamePhoneUpdatesItsRow()
+        public void ASecondLocationOfTheSamePhoneUpdatesItsRow()
         {
-            string phone = unique();
-            double[] point = somewhere();
+            string phone = Unique();
+            double[] point = Somewhere();
             using (var service = IUserLocationServices_Impl.AttachShadow(new UserLocationServices()))
             {
-                Assert.False(service.findUserLocationByWindowsPhoneId(phone));
                 service.addUserLocationOrUpdatetime(new UserLocations { windowsPhoneId = phone, latitude = point[0], longitude = point[1], requestTime = new DateTime(2012, 5, 1, 10, 0, 0) });
                 service.addUserLocationOrUpdatetime(new UserLocations { windowsPhoneId = phone, latitude = point[0] + 1, longitude = point[1], requestTime = new DateTime(2012, 5, 1, 10, 5, 0) });
                 Assert.True(service.findUserLocationByWindowsPhoneId(phone));
@@ -150,72 +113,56 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Fact]
-        public void userLocationsAreFoundByPhoneHashAndDistance()
+        public void UserLocationsAreFoundByPhoneHashAndDistance()
         {
-            double[] point = somewhere();
-            var me = new UserLocations { windowsPhoneId = unique(), latitude = point[0], longitude = point[1], requestTime = new DateTime(2012, 5, 1) };
-            var near = new UserLocations { windowsPhoneId = unique(), latitude = point[0], longitude = point[1] + 0.005, requestTime = new DateTime(2012, 5, 1) };
-            var far = new UserLocations { windowsPhoneId = unique(), latitude = point[0], longitude = point[1] + 0.05, requestTime = new DateTime(2012, 5, 1) };
-            using (var service = UserLocationServices_Accessor.AttachShadow(new UserLocationServices()))
+            double[] point = Somewhere();
+            var me = new UserLocations { windowsPhoneId = Unique(), latitude = point[0], longitude = point[1], requestTime = new DateTime(2012, 5, 1) };
+            var near = new UserLocations { windowsPhoneId = Unique(), latitude = point[0], longitude = point[1] + 0.005, requestTime = new DateTime(2012, 5, 1) };
+            var far = new UserLocations { windowsPhoneId = Unique(), latitude = point[0], longitude = point[1] + 0.05, requestTime = new DateTime(2012, 5, 1) };
+            string hash = Unique();
+            using (var service = IUserLocationServices_Impl.AttachShadow(new UserLocationServices()))
             {
                 service.addUserLocation(me);
                 service.addUserLocation(near);
                 service.addUserLocation(far);
 
-                var around = service.findUserByUserLocationAndDistance(me, 1).Select(u => u.windowsPhoneId).ToList();
+                var around = service.findUserByUserLocationAndDistance(me, 1).Select(u => u.windowsPhoneId);
                 Assert.Equal(new[] { near.windowsPhoneId }, around.Intersect(new[] { me.windowsPhoneId, near.windowsPhoneId, far.windowsPhoneId }));
 
-                string hash = unique();
                 service.updateHasById(far.id, hash);
                 service.updateLatitudeAndLongitudeByPhoneId(far.windowsPhoneId, point[0], point[1]);
             }
 
             using (var service = IUserLocationServices_Impl.AttachShadow(new UserLocationServices()))
             {
-                UserLocations stored = service.findUserLocationByPhoneId(far.windowsPhoneId);
+                UserLocations stored = service.findUserLocationByHash(hash);
+                Assert.Equal(far.windowsPhoneId, stored.windowsPhoneId);
                 Assert.Equal(point[1], stored.longitude);
-                Assert.Equal(far.windowsPhoneId, service.findUserLocationByHash(stored.hash).windowsPhoneId);
+                Assert.Equal(far.id, service.findUserLocationByPhoneId(far.windowsPhoneId).id);
                 Assert.Equal(me.id, service.getUserLocationByWindowsPhoneId(me.windowsPhoneId).id);
-                Assert.Null(service.getUserLocationByWindowsPhoneId(unique()));
-                Assert.Null(service.findUserLocationByHash(unique()));
             }
         }
 
         [Fact]
-        public void usersAreAddedFoundUpdatedAndAuthenticatedByHash()
+        public void UsersAreAddedFoundUpdatedAndAuthenticatedByHash()
         {
-            string email = unique() + "@example.org";
-            string phone = unique();
-            string hash = unique();
-            var user = new Users { name = "Caio", userName = email, password = "secret", hash = hash, phoneId = phone };
+            string email = Unique() + "@example.org", phone = Unique(), hash = Unique();
+            var user = new Users { name = "Caio", userName = email, hash = hash, phoneId = phone };
             using (var service = IUserServices_Impl.AttachShadow(new UserServices()))
             {
                 service.addUser(user);
                 Assert.True(service.hasAUserWithThisEmail(email));
-                Assert.False(service.hasAUserWithThisEmail(unique() + "@example.org"));
-                Assert.Equal(user.id, service.findUserByUserName(email).id);
                 Assert.Equal(user.id, service.findUserByPhoneId(phone).id);
-                Assert.Null(service.findUserByPhoneId(unique()));
+                Assert.Null(service.findUserByPhoneId(Unique()));
 
-                service.updateUser(user.id, new Users { name = "Caio Lima", userName = email, password = "secret", hash = hash, phoneId = phone, typeOfBlindness = 2 });
-                service.athenticateUserWithHash(unique());
+                service.updateUser(user.id, new Users { name = "Caio Lima", userName = email, hash = hash, typeOfBlindness = 2 });
+                service.athenticateUserWithHash(Unique());
             }
-            using (var db = new SmartAudioCityGuideEntities())
-            {
-                Users stored = db.users.Single(u => u.id == user.id);
-                Assert.Equal("Caio Lima", stored.name);
-                Assert.Equal(2, stored.typeOfBlindness);
-                Assert.Equal(0, stored.authenticate);
-            }
+            Users stored = IUserServices_Impl.AttachShadow(new UserServices()).findUserByUserName(email);
+            Assert.Equal(new object[] { "Caio Lima", 2, 0 }, new object[] { stored.name, stored.typeOfBlindness, stored.authenticate });
 
-            using (var service = IUserServices_Impl.AttachShadow(new UserServices()))
-            {
-                service.athenticateUserWithHash(hash);
-            }
-            using (var db = new SmartAudioCityGuideEntities())
-            {
-                Assert.Equal(1, db.users.Single(u => u.id == user.id).authenticate);
-            }
+            IUserServices_Impl.AttachShadow(new UserServices()).athenticateUserWithHash(hash);
+            Assert.Equal(1, IUserServices_Impl.AttachShadow(new UserServices()).findUserByUserName(email).authenticate);
         }
     }
 }

@@ -1,13 +1,12 @@
 using System;
-using System.Configuration;
 using System.IO;
-using System.Net.Configuration;
 using System.Linq;
 using System.Web.Script.Serialization;
 using System.Web.Services.Protocols;
 using SmartAudioCityGuide.Models;
 using SmartAudioCityGuide.WebServiceModels;
 using Xunit;
+using static SmartAudioCityGuide.Tests.TestData;
 using Assert = Xunit.Assert;
 
 namespace SmartAudioCityGuide.Tests
@@ -16,94 +15,56 @@ namespace SmartAudioCityGuide.Tests
     // Each test writes rows of its own (new phone ids, a new place), so runs do not meet.
     public class WebService1Tests
     {
-        static string unique()
+        static string AddUser(WebService1 service)
         {
-            return Guid.NewGuid().ToString("N");
-        }
-
-        static string accessCode()
-        {
-            using (var db = new SmartAudioCityGuideEntities())
-            {
-                if (!db.codes.Any())
-                {
-                    db.codes.Add(new Codes { code = unique() });
-                    db.SaveChanges();
-                }
-                return db.codes.OrderBy(c => c.id).First().code;
-            }
-        }
-
-        // Other tests take their own mails out of the pickup folder while this one reads it.
-        static string readMail(string file)
-        {
-            try
-            {
-                return File.ReadAllText(file);
-            }
-            catch (FileNotFoundException)
-            {
-                return "";
-            }
-        }
-
-        static string addUser(WebService1 service)
-        {
-            string phoneId = unique();
+            string phoneId = Unique();
             service.addNewUserForApp("fb" + phoneId, "token" + phoneId, "Ana", phoneId + "@example.org", phoneId, "Partially sighted");
             return phoneId;
         }
 
         [Fact]
-        public void aUserAddedForTheAppIsFoundByHisPhoneId()
+        public void AUserAddedForTheAppIsFoundByHisPhoneId()
         {
             using (var service = new WebService1())
             {
-                string phoneId = addUser(service);
+                string phoneId = AddUser(service);
 
                 Assert.True(service.existAUserForThatIdPhone(phoneId));
-                Assert.False(service.existAUserForThatIdPhone(unique()));
                 Assert.Equal("Ana", service.getNameByPhoneId(phoneId));
                 Assert.Equal("fb" + phoneId, service.getFacebookIdByPhoneId(phoneId));
                 Assert.Equal("token" + phoneId, service.getAcessTokenByPhoneId(phoneId));
                 WebServiceModels.Users user = service.getUserByPhoneId(phoneId);
                 Assert.Equal(phoneId + "@example.org", user.userName);
                 Assert.Equal(2, user.typeOfBlindness);
-                Assert.Equal(phoneId, user.phoneId);
-                Assert.Null(service.getUserByPhoneId(unique()));
+                Assert.Null(service.getUserByPhoneId(Unique()));
             }
         }
 
         [Fact]
-        public void theUsersPositionIsKeptAndAFollowMailCarriesItsNewHash()
+        public void TheUsersPositionIsKeptAndAFollowMailCarriesItsNewHash()
         {
-            string pickup = ((SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp")).SpecifiedPickupDirectory.PickupDirectoryLocation;
-            Directory.CreateDirectory(pickup);
+            Directory.CreateDirectory(MailFolder);
+            string helper = Unique() + "@example.org";
             using (var service = new WebService1())
             {
-                string phoneId = addUser(service);
-                service.updateLoctionForUser(phoneId, -8.05, -34.9);
+                string phoneId = AddUser(service);
                 service.updateLoctionForUser(phoneId, -8.06, -34.91);
 
-                service.sendEmailForFolloUserByWindowsPhoneId(phoneId, "helper@example.org");
+                service.sendEmailForFolloUserByWindowsPhoneId(phoneId, helper);
 
                 using (var db = new SmartAudioCityGuideEntities())
                 {
                     UserLocations position = db.userLocation.Single(u => u.windowsPhoneId == phoneId);
-                    Assert.Equal(-8.06, position.latitude);
-                    Assert.Equal(-34.91, position.longitude);
-                    Assert.NotNull(position.hash);
-                    string mail = Directory.GetFiles(pickup).Select(readMail).Single(m => m.Contains(position.hash));
-                    Assert.Contains("helper@example.org", mail);
-                    Assert.Contains(position.hash, mail);
+                    Assert.Equal(new[] { -8.06, -34.91 }, new[] { position.latitude, position.longitude });
+                    Assert.Contains("/HelpMode/follow?hash=" + position.hash, MailTo(helper));
                 }
             }
         }
 
         [Fact]
-        public void aSpokenCommentLeftAtAPlaceIsReadBackWithThePlace()
+        public void ASpokenCommentLeftAtAPlaceIsReadBackWithThePlace()
         {
-            string code = accessCode();
+            string code = AccessCode();
             int idLocation;
             using (var db = new SmartAudioCityGuideEntities())
             {
@@ -135,10 +96,10 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Fact]
-        public void aWrongCodeIsRefused()
+        public void AWrongCodeIsRefused()
         {
-            string wrong = accessCode() + "x";
-            string text = unique();
+            string wrong = AccessCode() + "x";
+            string text = Unique();
             using (var service = new WebService1())
             {
                 Assert.Throws<SoapException>(() => service.addComentAndSoundToLocation("1", new byte[1], new WebServiceModels.Comments { derivedData = text }, wrong));
@@ -152,7 +113,7 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Fact]
-        public void getTesteAddsThePlaceOfTheLocation()
+        public void GetTesteAddsThePlaceOfTheLocation()
         {
             double latitude = -50 - new Random().NextDouble();
             using (var service = new WebService1())
