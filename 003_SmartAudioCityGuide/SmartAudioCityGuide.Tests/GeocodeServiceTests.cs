@@ -1,9 +1,6 @@
 using System;
-using System.Configuration;
-using System.Linq;
 using System.Net.Sockets;
 using System.ServiceModel;
-using System.ServiceModel.Configuration;
 using MapServices;
 using SmartAudioCityGuide.GeocodeService;
 using Xunit;
@@ -11,28 +8,14 @@ using Assert = Xunit.Assert;
 
 namespace SmartAudioCityGuide.Tests
 {
-    // Opens the geocoding stand-in in this process at the address of the tests' settings,
-    // unless something already listens there (e.g. a MapServices.exe started beforehand).
-    public class GeocodeStandInFixture : IDisposable
+    // Opens a map stand-in in this process at the address a client built from the tests' settings
+    // calls, unless something already listens there (e.g. a MapServices.exe started beforehand).
+    public abstract class MapStandInFixture : IDisposable
     {
         readonly ServiceHost host;
 
-        // A client built from the endpoint BasicHttpBinding_IGeocodeService of the tests' settings.
-        // The settings file is read directly: under Mono, once System.Web has started in this
-        // process (other tests), ConfigurationManager.GetSection, and so new GeocodeServiceClient(),
-        // answers from web configuration that lacks the tests' App.config.
-        public static GeocodeServiceClient NewClient()
+        protected MapStandInFixture(Uri address, Func<Uri, ServiceHost> open)
         {
-            var settings = ServiceModelSectionGroup.GetSectionGroup(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None));
-            var endpoint = settings.Client.Endpoints.Cast<ChannelEndpointElement>().Single(e => e.Name == "BasicHttpBinding_IGeocodeService");
-            var binding = new BasicHttpBinding();
-            settings.Bindings.BasicHttpBinding.Bindings[endpoint.BindingConfiguration].ApplyConfiguration(binding);
-            return new GeocodeServiceClient(binding, new EndpointAddress(endpoint.Address));
-        }
-
-        public GeocodeStandInFixture()
-        {
-            var address = NewClient().Endpoint.Address.Uri;
             try
             {
                 using (new TcpClient(address.Host, address.Port))
@@ -41,7 +24,7 @@ namespace SmartAudioCityGuide.Tests
             }
             catch (SocketException)
             {
-                host = GeocodeStandIn.Open(address);
+                host = open(address);
             }
         }
 
@@ -54,6 +37,14 @@ namespace SmartAudioCityGuide.Tests
         }
     }
 
+    public class GeocodeStandInFixture : MapStandInFixture
+    {
+        public GeocodeStandInFixture()
+            : base(new GeocodeServiceClient().Endpoint.Address.Uri, GeocodeStandIn.Open)
+        {
+        }
+    }
+
     public class GeocodeServiceTests : IClassFixture<GeocodeStandInFixture>
     {
         static readonly Credentials Key = new Credentials { ApplicationId = "smartaudio-tests" };
@@ -61,14 +52,14 @@ namespace SmartAudioCityGuide.Tests
         // Calls the service through the accessor of a client built from the settings.
         static GeocodeResponse Call(Func<GeocodeServiceClient_Accessor, GeocodeResponse> call)
         {
-            using (var client = GeocodeStandInFixture.NewClient())
+            using (var client = new GeocodeServiceClient())
             {
                 return call(GeocodeServiceClient_Accessor.AttachShadow(client));
             }
         }
 
         [Fact]
-        public void ReverseGeocode_gives_one_result_at_the_point_with_an_address_from_its_coordinates()
+        public void ReverseGeocodeGivesOneResultAtThePointWithAnAddressFromItsCoordinates()
         {
             var response = Call(c => c.ReverseGeocode(new ReverseGeocodeRequest
             {
@@ -85,7 +76,7 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Fact]
-        public void Geocode_finds_a_query_only_when_it_holds_coordinates()
+        public void GeocodeFindsAQueryOnlyWhenItHoldsCoordinates()
         {
             var found = Call(c => c.Geocode(new GeocodeRequest { Credentials = Key, Query = "-33.8688, 151.2093" }));
             var notFound = Call(c => c.Geocode(new GeocodeRequest { Credentials = Key, Query = "Plaza Mayor, Madrid" }));
@@ -98,7 +89,7 @@ namespace SmartAudioCityGuide.Tests
         }
 
         [Fact]
-        public void A_request_without_credentials_is_answered_NoCredentials_and_no_result()
+        public void RequestWithoutCredentialsIsAnsweredNoCredentials()
         {
             var response = Call(c => c.ReverseGeocode(new ReverseGeocodeRequest
             {

@@ -1,72 +1,36 @@
 using System;
-using System.Configuration;
 using System.Linq;
-using System.Net.Sockets;
-using System.ServiceModel;
-using System.ServiceModel.Configuration;
+using MapServices;
 using SmartAudioCityGuide.RouteService;
 using Xunit;
 using Assert = Xunit.Assert;
 
 namespace SmartAudioCityGuide.Tests
 {
-    // Opens the routing stand-in in this process at the address of the tests' settings, unless
-    // something already listens there (e.g. a MapServices.exe started beforehand).
-    public class RouteStandInFixture : IDisposable
+    public class RouteStandInFixture : MapStandInFixture
     {
-        readonly ServiceHost host;
-
-        // A client built from the endpoint BasicHttpBinding_IRouteService of the tests' settings. The
-        // settings file is read directly: under Mono, once System.Web has started in this process
-        // (other tests), new RouteServiceClient() looks in web configuration, without App.config.
-        public static RouteServiceClient NewClient()
-        {
-            var settings = ServiceModelSectionGroup.GetSectionGroup(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None));
-            var endpoint = settings.Client.Endpoints.Cast<ChannelEndpointElement>().Single(e => e.Name == "BasicHttpBinding_IRouteService");
-            var binding = new BasicHttpBinding();
-            settings.Bindings.BasicHttpBinding.Bindings[endpoint.BindingConfiguration].ApplyConfiguration(binding);
-            return new RouteServiceClient(binding, new EndpointAddress(endpoint.Address));
-        }
-
         public RouteStandInFixture()
+            : base(new RouteServiceClient().Endpoint.Address.Uri, RouteStandIn.Open)
         {
-            var address = NewClient().Endpoint.Address.Uri;
-            try
-            {
-                using (new TcpClient(address.Host, address.Port)) { }
-            }
-            catch (SocketException)
-            {
-                host = MapServices.RouteStandIn.Open(address);
-            }
-        }
-
-        public void Dispose()
-        {
-            if (host != null) host.Close();
         }
     }
 
-    public class RouteServiceTests : IClassFixture<RouteStandInFixture>, IDisposable
+    public class RouteServiceTests : IClassFixture<RouteStandInFixture>
     {
         static readonly Credentials Key = new Credentials { ApplicationId = "smartaudio-tests" };
 
-        readonly RouteServiceClient client = RouteStandInFixture.NewClient();
-        readonly RouteServiceClient_Accessor routes;
-
-        public RouteServiceTests()
+        // Calls the service through the accessor of a client built from the settings.
+        static T Call<T>(Func<RouteServiceClient_Accessor, T> call)
         {
-            routes = RouteServiceClient_Accessor.AttachShadow(client);
+            using (var client = new RouteServiceClient())
+            {
+                return call(RouteServiceClient_Accessor.AttachShadow(client));
+            }
         }
 
-        public void Dispose()
+        static Waypoint Point(double latitude, double longitude)
         {
-            if (client.State == CommunicationState.Faulted) client.Abort(); else client.Close();
-        }
-
-        static Waypoint Point(string name, double latitude, double longitude)
-        {
-            return new Waypoint { Description = name, Location = new Location { Latitude = latitude, Longitude = longitude } };
+            return new Waypoint { Location = new Location { Latitude = latitude, Longitude = longitude } };
         }
 
         static void AssertAt(Waypoint expected, Location actual)
@@ -78,14 +42,14 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void RouteThroughThreeWaypointsHasTwoLegsWhoseDistancesAddUp()
         {
-            Waypoint[] waypoints = { Point("Aliados", 41.1496, -8.6110), Point("Clerigos", 41.1457, -8.6146), Point("Ribeira", 41.1405, -8.6132) };
+            Waypoint[] waypoints = { Point(41.1496, -8.6110), Point(41.1457, -8.6146), Point(41.1405, -8.6132) };
 
-            RouteResponse response = routes.CalculateRoute(new RouteRequest
+            RouteResponse response = Call(c => c.CalculateRoute(new RouteRequest
             {
                 Credentials = Key,
                 Waypoints = waypoints,
                 Options = new RouteOptions { Mode = TravelMode.Walking, RoutePathType = RoutePathType.Points },
-            });
+            }));
 
             Assert.Equal(ResponseStatusCode.Success, response.ResponseSummary.StatusCode);
             RouteLeg[] legs = response.Result.Legs;
@@ -105,14 +69,13 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void RoutesFromMajorRoadsEndAtTheDestination()
         {
-            Waypoint destination = Point("Trindade", 41.1524, -8.6093);
+            Waypoint destination = Point(41.1524, -8.6093);
 
-            MajorRoutesResponse response = routes.CalculateRoutesFromMajorRoads(new MajorRoutesRequest
+            MajorRoutesResponse response = Call(c => c.CalculateRoutesFromMajorRoads(new MajorRoutesRequest
             {
                 Credentials = Key,
                 Destination = destination,
-                Options = new MajorRoutesOptions { ReturnRoutes = true },
-            });
+            }));
 
             Assert.Equal(ResponseStatusCode.Success, response.ResponseSummary.StatusCode);
             Assert.NotEmpty(response.Routes);
@@ -128,10 +91,10 @@ namespace SmartAudioCityGuide.Tests
         [Fact]
         public void RequestWithoutCredentialsIsAnsweredNoCredentials()
         {
-            RouteResponse response = routes.CalculateRoute(new RouteRequest
+            RouteResponse response = Call(c => c.CalculateRoute(new RouteRequest
             {
-                Waypoints = new[] { Point("Aliados", 41.1496, -8.6110), Point("Ribeira", 41.1405, -8.6132) },
-            });
+                Waypoints = new[] { Point(41.1496, -8.6110), Point(41.1405, -8.6132) },
+            }));
 
             Assert.Equal(AuthenticationResultCode.NoCredentials, response.ResponseSummary.AuthenticationResultCode);
             Assert.Null(response.Result);

@@ -13,28 +13,21 @@ namespace MapServices
     {
         public const string Address = "http://127.0.0.1:8091/GeocodeService.svc";
 
-        // Half the side of the best view around a found point.
-        const double ViewKm = 0.25;
-
         public static ServiceHost Open(Uri address)
         {
-            var host = new ServiceHost(typeof(GeocodeStandIn), address);
-            host.AddServiceEndpoint(typeof(IGeocodeService), new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "");
-            host.Open();
-            return host;
+            return StandIn.Open<GeocodeStandIn, IGeocodeService>(address);
         }
 
         public GeocodeResponse Geocode(GeocodeRequest request)
         {
             var response = Answer(request);
-            if (response.ResponseSummary.StatusCode != ResponseStatusCode.Success)
-            {
-                return response;
-            }
             double latitude, longitude;
-            response.Results = ParseCoordinates(request.Query, out latitude, out longitude)
-                ? new[] { ResultAt(latitude, longitude) }
-                : new GeocodeResult[0];
+            if (response.ResponseSummary.StatusCode == ResponseStatusCode.Success)
+            {
+                response.Results = ParseCoordinates(request.Query, out latitude, out longitude)
+                    ? new[] { ResultAt(latitude, longitude) }
+                    : new GeocodeResult[0];
+            }
             return response;
         }
 
@@ -51,20 +44,15 @@ namespace MapServices
         // A response whose summary tells whether the request carried credentials.
         static GeocodeResponse Answer(RequestBase request)
         {
-            var summary = new ResponseSummary();
-            var credentials = request.Credentials;
-            if (credentials == null || (string.IsNullOrEmpty(credentials.ApplicationId) && string.IsNullOrEmpty(credentials.Token)))
+            bool known = request.Credentials != null && StandIn.HasCredentials(request.Credentials.ApplicationId, request.Credentials.Token);
+            return new GeocodeResponse
             {
-                summary.AuthenticationResultCode = AuthenticationResultCode.NoCredentials;
-                summary.StatusCode = ResponseStatusCode.BadRequest;
-                summary.FaultReason = "The request carries no credentials.";
-            }
-            else
-            {
-                summary.AuthenticationResultCode = AuthenticationResultCode.ValidCredentials;
-                summary.StatusCode = ResponseStatusCode.Success;
-            }
-            return new GeocodeResponse { ResponseSummary = summary };
+                ResponseSummary = new ResponseSummary
+                {
+                    AuthenticationResultCode = known ? AuthenticationResultCode.ValidCredentials : AuthenticationResultCode.NoCredentials,
+                    StatusCode = known ? ResponseStatusCode.Success : ResponseStatusCode.BadRequest,
+                },
+            };
         }
 
         static bool ParseCoordinates(string query, out double latitude, out double longitude)
@@ -79,21 +67,14 @@ namespace MapServices
 
         static GeocodeResult ResultAt(double latitude, double longitude)
         {
-            string text = string.Format(CultureInfo.InvariantCulture, "{0:0.00000} {1}, {2:0.00000} {3}",
-                Math.Abs(latitude), latitude < 0 ? "S" : "N", Math.Abs(longitude), longitude < 0 ? "W" : "E");
-            double dLat = Geo.LatitudeDegrees(ViewKm);
-            double dLon = Geo.LongitudeDegrees(ViewKm, latitude);
             return new GeocodeResult
             {
-                Address = new Address { FormattedAddress = text },
-                DisplayName = text,
-                Confidence = Confidence.High,
-                Locations = new[] { new GeocodeLocation { Latitude = latitude, Longitude = longitude } },
-                BestView = new Rectangle
+                Address = new Address
                 {
-                    Southwest = new Location { Latitude = latitude - dLat, Longitude = longitude - dLon },
-                    Northeast = new Location { Latitude = latitude + dLat, Longitude = longitude + dLon },
+                    FormattedAddress = string.Format(CultureInfo.InvariantCulture, "{0:0.00000} {1}, {2:0.00000} {3}",
+                        Math.Abs(latitude), latitude < 0 ? "S" : "N", Math.Abs(longitude), longitude < 0 ? "W" : "E"),
                 },
+                Locations = new[] { new GeocodeLocation { Latitude = latitude, Longitude = longitude } },
             };
         }
     }
