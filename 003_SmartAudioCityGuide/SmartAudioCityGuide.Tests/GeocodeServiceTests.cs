@@ -1,6 +1,7 @@
 using System;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using MapServices;
 using SmartAudioCityGuide.GeocodeService;
 using Xunit;
@@ -24,7 +25,10 @@ namespace SmartAudioCityGuide.Tests
             }
             catch (SocketException)
             {
-                host = open(address);
+                // Opened on a pool thread: opened on the test runner's thread, the host left the
+                // database tests run after it failing under Mono ("The current TransactionScope is
+                // already complete").
+                host = Task.Run(() => open(address)).Result;
             }
         }
 
