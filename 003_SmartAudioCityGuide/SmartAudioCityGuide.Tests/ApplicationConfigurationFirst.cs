@@ -7,8 +7,7 @@ using Xunit.Abstractions;
 using Xunit.Sdk;
 
 [assembly: Xunit.TestFramework("SmartAudioCityGuide.Tests.ApplicationConfigurationFirst", "SmartAudioCityGuide.Tests")]
-// Mono keeps the ambient TransactionScope where every thread sees it: while Entity Framework's
-// migrations hold one on a thread, connections opened by tests on other threads fail.
+// The tests share one database, the mail pickup folder and the map stand-ins: one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SmartAudioCityGuide.Tests
