@@ -6,14 +6,23 @@ namespace SmartAudioCityGuide.GeocodeService
     
     /// <summary>
     ///This type is used to test and isolate code in the following assembly: SmartAudioCityGuide. This type should be used with the PrivateObject or PrivateType class.
+    ///This is an accessor class for the type SmartAudioCityGuide.GeocodeService.IGeocodeService.
     ///</summary>
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("SmartAudioCityGuide.GeocodeService.IGeocodeService")]
     public interface IGeocodeService_Accessor
     {
         /// <summary>
         /// Covers only the two lookup operations, so the client accessor and the channel accessor
         /// can share them.
+        /// Text before @ names the shadowed member and the number after it is its parameter count,
+        /// so Geocode takes one request.
         /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Geocode@1")]
         GeocodeResponse Geocode(GeocodeRequest request);
+        /// <summary>
+        /// Reverse lookup returns the same GeocodeResponse type as Geocode.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ReverseGeocode@1")]
         GeocodeResponse ReverseGeocode(ReverseGeocodeRequest request);
     }
 
