@@ -34,14 +34,18 @@ namespace NpgsqlEntityFramework
             return Marker + key + " */ " + sql;
         }
 
-        static void AddValues(DbCommand command)
+        // The key of the values a statement carries, or null for any other command.
+        static string Key(DbCommand command)
         {
             string text = command.CommandText;
-            if (text == null || !text.StartsWith(Marker, StringComparison.Ordinal) || command.Parameters.Count > 0)
-                return;
-            string key = text.Substring(Marker.Length, 32);
+            return text != null && text.StartsWith(Marker, StringComparison.Ordinal) ? text.Substring(Marker.Length, 32) : null;
+        }
+
+        static void AddValues(DbCommand command)
+        {
+            string key = Key(command);
             List<NpgsqlParameter> parameters;
-            if (!pending.TryGetValue(key, out parameters))
+            if (key == null || command.Parameters.Count > 0 || !pending.TryGetValue(key, out parameters))
                 return;
             foreach (var parameter in parameters)
                 command.Parameters.Add(parameter.Clone());
@@ -56,10 +60,10 @@ namespace NpgsqlEntityFramework
 
         static void Forget(DbCommand command)
         {
-            string text = command.CommandText;
+            string key = Key(command);
             List<NpgsqlParameter> parameters;
-            if (text != null && text.StartsWith(Marker, StringComparison.Ordinal))
-                pending.TryRemove(text.Substring(Marker.Length, 32), out parameters);
+            if (key != null)
+                pending.TryRemove(key, out parameters);
         }
     }
 }
