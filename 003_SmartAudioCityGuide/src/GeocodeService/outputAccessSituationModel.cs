@@ -536,6 +536,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CountField")]
         public Nullable<int> CountField {
             set { m_privateObject.SetField("CountField", value); }
+            get { return ((Nullable<int>)(m_privateObject.GetField("CountField")));; }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FiltersField")]
