@@ -312,7 +312,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         public System.Runtime.Serialization.ExtensionDataObject extensionDataField {
             set { m_privateObject.SetField("extensionDataField", value); }
             // GetField returns the stored reference, so null comes back as null.
-            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField")));; }
+            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField"))); }
         }
 
         /// <summary>
@@ -322,49 +322,49 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("AddressLineField")]
         public string AddressLineField {
             set { m_privateObject.SetField("AddressLineField", value); }
-            get { return ((string)(m_privateObject.GetField("AddressLineField")));; }
+            get { return ((string)(m_privateObject.GetField("AddressLineField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("AdminDistrictField")]
         public string AdminDistrictField {
             set { m_privateObject.SetField("AdminDistrictField", value); }
-            get { return ((string)(m_privateObject.GetField("AdminDistrictField")));; }
+            get { return ((string)(m_privateObject.GetField("AdminDistrictField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CountryRegionField")]
         public string CountryRegionField {
             set { m_privateObject.SetField("CountryRegionField", value); }
-            get { return ((string)(m_privateObject.GetField("CountryRegionField")));; }
+            get { return ((string)(m_privateObject.GetField("CountryRegionField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("DistrictField")]
         public string DistrictField {
             set { m_privateObject.SetField("DistrictField", value); }
-            get { return ((string)(m_privateObject.GetField("DistrictField")));; }
+            get { return ((string)(m_privateObject.GetField("DistrictField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FormattedAddressField")]
         public string FormattedAddressField {
             set { m_privateObject.SetField("FormattedAddressField", value); }
-            get { return ((string)(m_privateObject.GetField("FormattedAddressField")));; }
+            get { return ((string)(m_privateObject.GetField("FormattedAddressField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LocalityField")]
         public string LocalityField {
             set { m_privateObject.SetField("LocalityField", value); }
-            get { return ((string)(m_privateObject.GetField("LocalityField")));; }
+            get { return ((string)(m_privateObject.GetField("LocalityField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("PostalCodeField")]
         public string PostalCodeField {
             set { m_privateObject.SetField("PostalCodeField", value); }
-            get { return ((string)(m_privateObject.GetField("PostalCodeField")));; }
+            get { return ((string)(m_privateObject.GetField("PostalCodeField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("PostalTownField")]
         public string PostalTownField {
             set { m_privateObject.SetField("PostalTownField", value); }
-            get { return ((string)(m_privateObject.GetField("PostalTownField")));; }
+            get { return ((string)(m_privateObject.GetField("PostalTownField"))); }
         }
 
         static Address_Accessor() {
@@ -526,7 +526,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("extensionDataField")]
         public System.Runtime.Serialization.ExtensionDataObject extensionDataField {
             set { m_privateObject.SetField("extensionDataField", value); }
-            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField")));; }
+            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField"))); }
         }
 
         /// <summary>
@@ -536,7 +536,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CountField")]
         public Nullable<int> CountField {
             set { m_privateObject.SetField("CountField", value); }
-            get { return ((Nullable<int>)(m_privateObject.GetField("CountField")));; }
+            get { return ((Nullable<int>)(m_privateObject.GetField("CountField"))); }
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("FiltersField")]
@@ -545,9 +545,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             get {
                 // GetField returns object, so the array is cast back to its type. A null field
                 // stays null.
-                object extValue = m_privateObject.GetField("FiltersField");
-                if ((extValue == null)) extValue = ((FilterBase[])(extValue));
-                return ((FilterBase[])(extValue));;
+                return ((FilterBase[])(m_privateObject.GetField("FiltersField")));
             }
         }
 
@@ -684,7 +682,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("extensionDataField")]
         public System.Runtime.Serialization.ExtensionDataObject extensionDataField {
             set { m_privateObject.SetField("extensionDataField", value); }
-            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField")));; }
+            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField"))); }
         }
 
         /// <summary>
@@ -696,7 +694,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             set { m_privateObject.SetField("OrientationField", value); }
             // The unboxing cast requires the field to really be a double. Any other stored type
             // would throw InvalidCastException.
-            get { return ((double)(m_privateObject.GetField("OrientationField")));; }
+            get { return ((double)(m_privateObject.GetField("OrientationField"))); }
         }
 
         static Heading_Accessor() {
@@ -875,7 +873,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("extensionDataField")]
         public System.Runtime.Serialization.ExtensionDataObject extensionDataField {
             set { m_privateObject.SetField("extensionDataField", value); }
-            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField")));; }
+            get { return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.GetField("extensionDataField"))); }
         }
 
         /// <summary>
@@ -884,7 +882,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("AltitudeField")]
         public double AltitudeField {
             set { m_privateObject.SetField("AltitudeField", value); }
-            get { return ((double)(m_privateObject.GetField("AltitudeField")));; }
+            get { return ((double)(m_privateObject.GetField("AltitudeField"))); }
         }
 
         /// <summary>
@@ -893,7 +891,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LatitudeField")]
         public double LatitudeField {
             set { m_privateObject.SetField("LatitudeField", value); }
-            get { return ((double)(m_privateObject.GetField("LatitudeField")));; }
+            get { return ((double)(m_privateObject.GetField("LatitudeField"))); }
         }
 
         /// <summary>
@@ -902,7 +900,7 @@ namespace SmartAudioCityGuide.GeocodeService {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LongitudeField")]
         public double LongitudeField {
             set { m_privateObject.SetField("LongitudeField", value); }
-            get { return ((double)(m_privateObject.GetField("LongitudeField")));; }
+            get { return ((double)(m_privateObject.GetField("LongitudeField"))); }
         }
 
         static Location_Accessor() {
