@@ -58,7 +58,7 @@ namespace SmartAudioCityGuide
             // compile time.
             a[0] = typeof(global::System.Web.Mvc.GlobalFilterCollection);
             b[0] = filters;
-            m_privateType.InvokeStatic("RegisterGlobalFilters", (System.Type[])a, b);
+            m_privateType.InvokeStatic("RegisterGlobalFilters", a, b);
         }
 
 
@@ -72,7 +72,7 @@ namespace SmartAudioCityGuide
             object[] b = new object[1];
             a[0] = typeof(global::System.Web.Routing.RouteCollection);
             b[0] = routes;
-            m_privateType.InvokeStatic("RegisterRoutes", (System.Type[])a, b);
+            m_privateType.InvokeStatic("RegisterRoutes", a, b);
         }
 
 
@@ -86,7 +86,7 @@ namespace SmartAudioCityGuide
             // accessor must wrap a real application object through AttachShadow.
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            m_privateObject.Invoke("Application_Start", (System.Type[])a, b);
+            m_privateObject.Invoke("Application_Start", a, b);
         }
         #endregion
 

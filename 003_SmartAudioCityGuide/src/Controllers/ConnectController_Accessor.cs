@@ -48,7 +48,7 @@ namespace SmartAudioCityGuide.Controllers
             object[] argValues = new object[1];
             argTypes[0] = typeof(string);
             argValues[0] = url;
-            return ((string)(m_privateObject.Invoke("getJson", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((string)(m_privateObject.Invoke("getJson", argTypes, argValues)));
         }
         
         [ShadowingAttribute("getMemoryStream@1")]
@@ -58,7 +58,7 @@ namespace SmartAudioCityGuide.Controllers
             object[] argValues = new object[1];
             argTypes[0] = typeof(string);
             argValues[0] = url;
-            return ((Stream)(m_privateObject.Invoke("getMemoryStream", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((Stream)(m_privateObject.Invoke("getMemoryStream", argTypes, argValues)));
         }
         
         [ShadowingAttribute("postJson@2")]
@@ -72,7 +72,7 @@ namespace SmartAudioCityGuide.Controllers
             argValues[0] = url;
             argTypes[1] = typeof(NameValueCollection);
             argValues[1] = parametros;
-            return ((string)(m_privateObject.Invoke("postJson", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((string)(m_privateObject.Invoke("postJson", argTypes, argValues)));
         }
     }
 }

@@ -44,7 +44,7 @@ namespace SmartAudioCityGuide.Controllers
             // An empty type array selects the parameterless overload of index.
             Type[] argTypes = new Type[0];
             object[] argValues = new object[0];
-            return ((ActionResult)(m_privateObject.Invoke("index", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((ActionResult)(m_privateObject.Invoke("index", argTypes, argValues)));
         }
         
         [ShadowingAttribute("add@1")]
@@ -55,7 +55,7 @@ namespace SmartAudioCityGuide.Controllers
             // Giving the type explicitly lets the lookup succeed even when contact is null.
             argTypes[0] = typeof(Contacts);
             argValues[0] = contact;
-            return ((ActionResult)(m_privateObject.Invoke("add", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((ActionResult)(m_privateObject.Invoke("add", argTypes, argValues)));
         }
         
         /// <summary>

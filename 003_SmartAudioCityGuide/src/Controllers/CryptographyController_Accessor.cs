@@ -46,7 +46,7 @@ namespace SmartAudioCityGuide.Controllers
             argValues[0] = enter;
             // The cast fails at run time if the private method returns anything other than a
             // string. A null result passes through.
-            return ((string)(m_privateObject.Invoke("getMD5Hash", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((string)(m_privateObject.Invoke("getMD5Hash", argTypes, argValues)));
         }
         
         [ShadowingAttribute("randomString@1")]
@@ -58,7 +58,7 @@ namespace SmartAudioCityGuide.Controllers
             // found.
             argTypes[0] = typeof(int);
             argValues[0] = size;
-            return ((string)(m_privateObject.Invoke("randomString", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((string)(m_privateObject.Invoke("randomString", argTypes, argValues)));
         }
     }
 }

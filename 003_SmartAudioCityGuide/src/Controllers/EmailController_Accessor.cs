@@ -47,7 +47,7 @@ namespace SmartAudioCityGuide.Controllers
             // null.
             argTypes[0] = typeof(Users);
             argValues[0] = user;
-            m_privateObject.Invoke("sendEmailToAuthenticateAUser", ((Type[])(argTypes)), ((object[])(argValues)));
+            m_privateObject.Invoke("sendEmailToAuthenticateAUser", argTypes, argValues);
         }
         
         [ShadowingAttribute("sendPasswordToUser@2")]
@@ -61,7 +61,7 @@ namespace SmartAudioCityGuide.Controllers
             argValues[0] = email;
             argTypes[1] = typeof(string);
             argValues[1] = password;
-            m_privateObject.Invoke("sendPasswordToUser", ((Type[])(argTypes)), ((object[])(argValues)));
+            m_privateObject.Invoke("sendPasswordToUser", argTypes, argValues);
         }
         
         [ShadowingAttribute("sendEmailToFollowUser@2")]
@@ -75,7 +75,7 @@ namespace SmartAudioCityGuide.Controllers
             argValues[0] = email;
             argTypes[1] = typeof(string);
             argValues[1] = hash;
-            m_privateObject.Invoke("sendEmailToFollowUser", ((Type[])(argTypes)), ((object[])(argValues)));
+            m_privateObject.Invoke("sendEmailToFollowUser", argTypes, argValues);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace SmartAudioCityGuide.Controllers
         {
             Type[] argTypes = new Type[0];
             object[] argValues = new object[0];
-            return ((ActionResult)(m_privateObject.Invoke("Index", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((ActionResult)(m_privateObject.Invoke("Index", argTypes, argValues)));
         }
         
         [ShadowingAttribute("follow@1")]
@@ -56,7 +56,7 @@ namespace SmartAudioCityGuide.Controllers
             object[] argValues = new object[1];
             argTypes[0] = typeof(string);
             argValues[0] = hash;
-            return ((ActionResult)(m_privateObject.Invoke("follow", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((ActionResult)(m_privateObject.Invoke("follow", argTypes, argValues)));
         }
         
         [ShadowingAttribute("getLatitudeFrom@1")]
@@ -68,7 +68,7 @@ namespace SmartAudioCityGuide.Controllers
             object[] argValues = new object[1];
             argTypes[0] = typeof(string);
             argValues[0] = hash;
-            return ((string)(m_privateObject.Invoke("getLatitudeFrom", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((string)(m_privateObject.Invoke("getLatitudeFrom", argTypes, argValues)));
         }
         
         [ShadowingAttribute("getLongitudeFrom@1")]
@@ -78,7 +78,7 @@ namespace SmartAudioCityGuide.Controllers
             object[] argValues = new object[1];
             argTypes[0] = typeof(string);
             argValues[0] = hash;
-            return ((string)(m_privateObject.Invoke("getLongitudeFrom", ((Type[])(argTypes)), ((object[])(argValues)))));
+            return ((string)(m_privateObject.Invoke("getLongitudeFrom", argTypes, argValues)));
         }
         
         /// <summary>

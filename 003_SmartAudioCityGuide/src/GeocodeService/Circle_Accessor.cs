@@ -69,7 +69,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[0];
                 // The cast is to the real Location type. Wrap the result with
                 // Location_Accessor.AttachShadow to reach its hidden members.
-                return  ((SmartAudioCityGuide.GeocodeService.Location)(m_privateObject.Invoke("get_Center", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((SmartAudioCityGuide.GeocodeService.Location)(m_privateObject.Invoke("get_Center", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Center@1")]
             set
@@ -80,7 +80,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // type.
                 paramTypes[0] = typeof(SmartAudioCityGuide.GeocodeService.Location);
                 paramValues[0] = ((SmartAudioCityGuide.GeocodeService.Location)(value));
-                m_privateObject.Invoke("set_Center", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Center", paramTypes, paramValues);
             }
         }
         
@@ -93,7 +93,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
                 // This unboxes to the real DistanceUnit enum, not to DistanceUnit_Accessor.
-                return  ((SmartAudioCityGuide.GeocodeService.DistanceUnit)(m_privateObject.Invoke("get_DistanceUnit", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((SmartAudioCityGuide.GeocodeService.DistanceUnit)(m_privateObject.Invoke("get_DistanceUnit", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_DistanceUnit@1")]
             set
@@ -104,7 +104,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // resolve the method.
                 paramTypes[0] = typeof(SmartAudioCityGuide.GeocodeService.DistanceUnit);
                 paramValues[0] = ((SmartAudioCityGuide.GeocodeService.DistanceUnit)(value));
-                m_privateObject.Invoke("set_DistanceUnit", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_DistanceUnit", paramTypes, paramValues);
             }
         }
         
@@ -118,7 +118,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[0];
                 // Radius is read as a double. Its meaning depends on DistanceUnit, so a radius of
                 // 5 is 5 km under Kilometer but 5 miles under Mile.
-                return  ((double)(m_privateObject.Invoke("get_Radius", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((double)(m_privateObject.Invoke("get_Radius", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Radius@1")]
             set
@@ -128,8 +128,8 @@ namespace SmartAudioCityGuide.GeocodeService
                 // The double parameter type selects the setter. This code does no range check, so
                 // zero, negative or NaN values are forwarded unchanged.
                 paramTypes[0] = typeof(double);
-                paramValues[0] = ((double)(value));
-                m_privateObject.Invoke("set_Radius", ((System.Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Radius", paramTypes, paramValues);
             }
         }
         
@@ -176,7 +176,7 @@ namespace SmartAudioCityGuide.GeocodeService
             {
                 // Writing the radius does not touch DistanceUnitField. The two must be kept
                 // consistent by the caller.
-                m_privateObject.SetField("RadiusField", ((double)(value)));
+                m_privateObject.SetField("RadiusField", value);
             }
         }
     }

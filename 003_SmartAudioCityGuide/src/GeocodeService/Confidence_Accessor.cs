@@ -78,7 +78,7 @@ namespace SmartAudioCityGuide.GeocodeService
             {
                 // Any int is accepted without checking. An undefined value compares unequal to all
                 // three named levels.
-                m_privateObject.SetField("value__", ((int)(value)));
+                m_privateObject.SetField("value__", value);
             }
         }
         

@@ -79,7 +79,7 @@ namespace SmartAudioCityGuide.GeocodeService
             {
                 // This does no range check. Storing an undefined number yields an enum value that
                 // matches neither Desktop nor Mobile.
-                m_privateObject.SetField("value__", ((int)(value)));
+                m_privateObject.SetField("value__", value);
             }
         }
         

@@ -78,7 +78,7 @@ namespace SmartAudioCityGuide.GeocodeService
             {
                 // Any int is stored unchecked. Values that match no named unit pass through to
                 // code that reads this box.
-                m_privateObject.SetField("value__", ((int)(value)));
+                m_privateObject.SetField("value__", value);
             }
         }
         

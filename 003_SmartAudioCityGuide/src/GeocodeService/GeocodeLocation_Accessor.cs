@@ -69,7 +69,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
                 // A null string from the getter passes through the cast unchanged.
-                return  ((string)(m_privateObject.Invoke("get_CalculationMethod", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((string)(m_privateObject.Invoke("get_CalculationMethod", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CalculationMethod@1")]
             set
@@ -78,8 +78,8 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[1];
                 // The string parameter type picks the setter. Null is passed on as is.
                 paramTypes[0] = typeof(string);
-                paramValues[0] = ((string)(value));
-                m_privateObject.Invoke("set_CalculationMethod", ((System.Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CalculationMethod", paramTypes, paramValues);
             }
         }
         
@@ -95,7 +95,7 @@ namespace SmartAudioCityGuide.GeocodeService
             {
                 // Writing the field skips the setter, so no change notification the setter raises
                 // is fired.
-                m_privateObject.SetField("CalculationMethodField", ((string)(value)));
+                m_privateObject.SetField("CalculationMethodField", value);
             }
         }
     }

@@ -86,12 +86,7 @@ namespace SmartAudioCityGuide.GeocodeService
             get
             {
                 // A null field is returned as null rather than as an empty array.
-                object field = this.m_privateObject.GetField("ResultsField");
-                if ((field == null))
-                {
-                    field = ((GeocodeResult[])(field));
-                }
-                return ((GeocodeResult[])(field));
+                return ((GeocodeResult[])(this.m_privateObject.GetField("ResultsField")));
             }
             set
             {

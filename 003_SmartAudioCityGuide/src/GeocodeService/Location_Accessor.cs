@@ -19,8 +19,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[0];
                 return
                     ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData",
-                                                                           ((System.Type[])(argumentTypes)),
-                                                                           ((object[])(arguments)))));
+                                                                           argumentTypes,
+                                                                           arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
@@ -31,7 +31,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_ExtensionData", argumentTypes, arguments);
             }
         }
 
@@ -47,8 +47,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_AddressLine", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_AddressLine", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AddressLine@1")]
             set {
@@ -58,7 +58,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_AddressLine", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_AddressLine", argumentTypes, arguments);
             }
         }
 
@@ -72,8 +72,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_AdminDistrict", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_AdminDistrict", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AdminDistrict@1")]
             set {
@@ -81,7 +81,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_AdminDistrict", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_AdminDistrict", argumentTypes, arguments);
             }
         }
 
@@ -95,8 +95,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_CountryRegion", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_CountryRegion", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CountryRegion@1")]
             set {
@@ -104,7 +104,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_CountryRegion", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_CountryRegion", argumentTypes, arguments);
             }
         }
 
@@ -118,8 +118,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_District", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_District", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_District@1")]
             set {
@@ -127,7 +127,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_District", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_District", argumentTypes, arguments);
             }
         }
 
@@ -141,8 +141,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_FormattedAddress", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_FormattedAddress", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FormattedAddress@1")]
             set {
@@ -150,8 +150,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_FormattedAddress", ((System.Type[])(argumentTypes)),
-                                       ((object[])(arguments)));
+                m_privateObject.Invoke("set_FormattedAddress", argumentTypes,
+                                       arguments);
             }
         }
 
@@ -165,8 +165,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_Locality", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_Locality", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Locality@1")]
             set {
@@ -174,7 +174,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_Locality", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_Locality", argumentTypes, arguments);
             }
         }
 
@@ -188,8 +188,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_PostalCode", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_PostalCode", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PostalCode@1")]
             set {
@@ -197,7 +197,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_PostalCode", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_PostalCode", argumentTypes, arguments);
             }
         }
 
@@ -211,8 +211,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((string)(m_privateObject.Invoke("get_PostalTown", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((string)(m_privateObject.Invoke("get_PostalTown", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PostalTown@1")]
             set {
@@ -220,7 +220,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(string);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_PostalTown", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_PostalTown", argumentTypes, arguments);
             }
         }
 
@@ -261,7 +261,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("add_PropertyChanged", argumentTypes, arguments);
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("remove_PropertyChanged", argumentTypes, arguments);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(string);
             arguments[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("RaisePropertyChanged", argumentTypes, arguments);
         }
 
         protected static PrivateType m_privateType;
@@ -390,8 +390,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[0];
                 return
                     ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData",
-                                                                           ((System.Type[])(argumentTypes)),
-                                                                           ((object[])(arguments)))));
+                                                                           argumentTypes,
+                                                                           arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
@@ -399,7 +399,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_ExtensionData", argumentTypes, arguments);
             }
         }
 
@@ -415,8 +415,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 // Invoke returns a boxed int or null, and both cast cleanly to int?. A missing
                 // count therefore comes back as null, not as 0.
                 return
-                    ((System.Nullable<int>)(m_privateObject.Invoke("get_Count", ((System.Type[])(argumentTypes)),
-                                                                   ((object[])(arguments)))));
+                    ((System.Nullable<int>)(m_privateObject.Invoke("get_Count", argumentTypes,
+                                                                   arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Count@1")]
             set {
@@ -426,7 +426,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 // whose parameter is int?. Passing null here clears the count instead of failing.
                 argumentTypes[0] = typeof(System.Nullable<int>);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_Count", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_Count", argumentTypes, arguments);
             }
         }
 
@@ -440,8 +440,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((FilterBase[])(m_privateObject.Invoke("get_Filters", ((System.Type[])(argumentTypes)),
-                                                           ((object[])(arguments)))));
+                    ((FilterBase[])(m_privateObject.Invoke("get_Filters", argumentTypes,
+                                                           arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Filters@1")]
             set {
@@ -451,7 +451,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 // and an empty array is passed through unchanged.
                 argumentTypes[0] = typeof(FilterBase[]);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_Filters", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_Filters", argumentTypes, arguments);
             }
         }
 
@@ -486,7 +486,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("add_PropertyChanged", argumentTypes, arguments);
         }
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -496,7 +496,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("remove_PropertyChanged", argumentTypes, arguments);
         }
 
         /// <summary>
@@ -518,7 +518,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(string);
             arguments[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("RaisePropertyChanged", argumentTypes, arguments);
         }
 
         protected static PrivateType m_privateType;
@@ -571,8 +571,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[0];
                 return
                     ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData",
-                                                                           ((System.Type[])(argumentTypes)),
-                                                                           ((object[])(arguments)))));
+                                                                           argumentTypes,
+                                                                           arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
@@ -580,7 +580,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_ExtensionData", argumentTypes, arguments);
             }
         }
 
@@ -596,8 +596,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 // Invoke returns the double boxed as object, and the cast unboxes it. The type
                 // must stay double to match the shadowed property exactly.
                 return
-                    ((double)(m_privateObject.Invoke("get_Orientation", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((double)(m_privateObject.Invoke("get_Orientation", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Orientation@1")]
             set {
@@ -607,7 +607,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 // boxing. The lookup still matches the double setter.
                 argumentTypes[0] = typeof(double);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_Orientation", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_Orientation", argumentTypes, arguments);
             }
         }
 
@@ -642,7 +642,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("add_PropertyChanged", argumentTypes, arguments);
         }
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -652,7 +652,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("remove_PropertyChanged", argumentTypes, arguments);
         }
 
         /// <summary>
@@ -674,7 +674,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(string);
             arguments[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("RaisePropertyChanged", argumentTypes, arguments);
         }
 
         protected static PrivateType m_privateType;
@@ -718,8 +718,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[0];
                 return
                     ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData",
-                                                                           ((System.Type[])(argumentTypes)),
-                                                                           ((object[])(arguments)))));
+                                                                           argumentTypes,
+                                                                           arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
@@ -727,7 +727,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_ExtensionData", argumentTypes, arguments);
             }
         }
 
@@ -744,8 +744,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 // this wrapper. Values outside the usual degree ranges reach the product setter
                 // untouched.
                 return
-                    ((double)(m_privateObject.Invoke("get_Altitude", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((double)(m_privateObject.Invoke("get_Altitude", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Altitude@1")]
             set {
@@ -753,7 +753,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(double);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_Altitude", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_Altitude", argumentTypes, arguments);
             }
         }
 
@@ -767,8 +767,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((double)(m_privateObject.Invoke("get_Latitude", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((double)(m_privateObject.Invoke("get_Latitude", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Latitude@1")]
             set {
@@ -776,7 +776,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(double);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_Latitude", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_Latitude", argumentTypes, arguments);
             }
         }
 
@@ -790,8 +790,8 @@ namespace SmartAudioCityGuide.GeocodeService {
                 System.Type[] argumentTypes = new System.Type[0];
                 object[] arguments = new object[0];
                 return
-                    ((double)(m_privateObject.Invoke("get_Longitude", ((System.Type[])(argumentTypes)),
-                                                     ((object[])(arguments)))));
+                    ((double)(m_privateObject.Invoke("get_Longitude", argumentTypes,
+                                                     arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Longitude@1")]
             set {
@@ -799,7 +799,7 @@ namespace SmartAudioCityGuide.GeocodeService {
                 object[] arguments = new object[1];
                 argumentTypes[0] = typeof(double);
                 arguments[0] = value;
-                m_privateObject.Invoke("set_Longitude", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+                m_privateObject.Invoke("set_Longitude", argumentTypes, arguments);
             }
         }
 
@@ -834,7 +834,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("add_PropertyChanged", argumentTypes, arguments);
         }
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -844,7 +844,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             arguments[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("remove_PropertyChanged", argumentTypes, arguments);
         }
 
         /// <summary>
@@ -865,7 +865,7 @@ namespace SmartAudioCityGuide.GeocodeService {
             object[] arguments = new object[1];
             argumentTypes[0] = typeof(string);
             arguments[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(argumentTypes)), ((object[])(arguments)));
+            m_privateObject.Invoke("RaisePropertyChanged", argumentTypes, arguments);
         }
 
         protected static PrivateType m_privateType;

@@ -67,7 +67,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[0];
                 // Returns the array from the getter cast to Location[]. A null array comes back as
                 // null.
-                return  ((SmartAudioCityGuide.GeocodeService.Location[])(m_privateObject.Invoke("get_Vertices", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((SmartAudioCityGuide.GeocodeService.Location[])(m_privateObject.Invoke("get_Vertices", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Vertices@1")]
             set
@@ -78,7 +78,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // underlying objects, not shadows.
                 paramTypes[0] = typeof(SmartAudioCityGuide.GeocodeService.Location[]);
                 paramValues[0] = ((SmartAudioCityGuide.GeocodeService.Location[])(value));
-                m_privateObject.Invoke("set_Vertices", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Vertices", paramTypes, paramValues);
             }
         }
         
@@ -88,12 +88,7 @@ namespace SmartAudioCityGuide.GeocodeService
             get
             {
                 // When the field holds null, this getter returns null.
-                object value = m_privateObject.GetField("VerticesField");
-                if ((value == null))
-                {
-                    value = ((SmartAudioCityGuide.GeocodeService.Location[])(value));
-                }
-                return  ((SmartAudioCityGuide.GeocodeService.Location[])(value));
+                return ((SmartAudioCityGuide.GeocodeService.Location[])(m_privateObject.GetField("VerticesField")));
             }
             set
             {

@@ -69,7 +69,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // Zero parameter types select the parameterless getter.
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
-                return  ((SmartAudioCityGuide.GeocodeService.Location)(m_privateObject.Invoke("get_Northeast", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((SmartAudioCityGuide.GeocodeService.Location)(m_privateObject.Invoke("get_Northeast", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Northeast@1")]
             set
@@ -80,7 +80,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(SmartAudioCityGuide.GeocodeService.Location);
                 paramValues[0] = ((SmartAudioCityGuide.GeocodeService.Location)(value));
-                m_privateObject.Invoke("set_Northeast", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Northeast", paramTypes, paramValues);
             }
         }
         
@@ -93,7 +93,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // This is the same parameterless lookup as Northeast.
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
-                return  ((SmartAudioCityGuide.GeocodeService.Location)(m_privateObject.Invoke("get_Southwest", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((SmartAudioCityGuide.GeocodeService.Location)(m_privateObject.Invoke("get_Southwest", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Southwest@1")]
             set
@@ -104,7 +104,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(SmartAudioCityGuide.GeocodeService.Location);
                 paramValues[0] = ((SmartAudioCityGuide.GeocodeService.Location)(value));
-                m_privateObject.Invoke("set_Southwest", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Southwest", paramTypes, paramValues);
             }
         }
         

@@ -72,7 +72,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // Zero parameter types select the parameterless getter, matching "@0".
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
-                return  ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set
@@ -83,7 +83,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // There is no cast here because ExtensionDataObject is a reference type. Null is
                 // passed straight through to the setter.
                 paramValues[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_ExtensionData", paramTypes, paramValues);
             }
         }
         
@@ -103,7 +103,7 @@ namespace SmartAudioCityGuide.GeocodeService
             paramValues[0] = value;
             // The handler is attached to the target object itself. It stays subscribed until
             // remove_PropertyChanged is called with the same delegate.
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_PropertyChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -114,7 +114,7 @@ namespace SmartAudioCityGuide.GeocodeService
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             paramValues[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_PropertyChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace SmartAudioCityGuide.GeocodeService
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(string);
             paramValues[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("RaisePropertyChanged", paramTypes, paramValues);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("extensionDataField")]

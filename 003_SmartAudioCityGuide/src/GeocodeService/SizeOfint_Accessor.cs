@@ -72,7 +72,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // requires.
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
-                return  ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set
@@ -83,7 +83,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 paramValues[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_ExtensionData", paramTypes, paramValues);
             }
         }
         
@@ -97,7 +97,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // type ever changes away from int.
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
-                return  ((int)(m_privateObject.Invoke("get_Height", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((int)(m_privateObject.Invoke("get_Height", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Height@1")]
             set
@@ -107,8 +107,8 @@ namespace SmartAudioCityGuide.GeocodeService
                 System.Type[] paramTypes = new System.Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(int);
-                paramValues[0] = ((int)(value));
-                m_privateObject.Invoke("set_Height", ((System.Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Height", paramTypes, paramValues);
             }
         }
         
@@ -122,7 +122,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // than int throws InvalidCastException.
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
-                return  ((int)(m_privateObject.Invoke("get_Width", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((int)(m_privateObject.Invoke("get_Width", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Width@1")]
             set
@@ -132,8 +132,8 @@ namespace SmartAudioCityGuide.GeocodeService
                 System.Type[] paramTypes = new System.Type[1];
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(int);
-                paramValues[0] = ((int)(value));
-                m_privateObject.Invoke("set_Width", ((System.Type[])(paramTypes)), paramValues);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Width", paramTypes, paramValues);
             }
         }
         
@@ -151,7 +151,7 @@ namespace SmartAudioCityGuide.GeocodeService
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             paramValues[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("add_PropertyChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -164,7 +164,7 @@ namespace SmartAudioCityGuide.GeocodeService
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             paramValues[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("remove_PropertyChanged", paramTypes, paramValues);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RaisePropertyChanged@1")]
@@ -176,7 +176,7 @@ namespace SmartAudioCityGuide.GeocodeService
             object[] paramValues = new object[1];
             paramTypes[0] = typeof(string);
             paramValues[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(paramTypes)), paramValues);
+            m_privateObject.Invoke("RaisePropertyChanged", paramTypes, paramValues);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("extensionDataField")]
@@ -206,7 +206,7 @@ namespace SmartAudioCityGuide.GeocodeService
             {
                 // Writing the field bypasses the setter, so listeners subscribed through
                 // add_PropertyChanged see no event for this change.
-                m_privateObject.SetField("HeightField", ((int)(value)));
+                m_privateObject.SetField("HeightField", value);
             }
         }
         
@@ -221,7 +221,7 @@ namespace SmartAudioCityGuide.GeocodeService
             set
             {
                 // Like HeightField, this writes silently with no property-change event.
-                m_privateObject.SetField("WidthField", ((int)(value)));
+                m_privateObject.SetField("WidthField", value);
             }
         }
     }

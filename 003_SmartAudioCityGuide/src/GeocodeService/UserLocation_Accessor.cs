@@ -75,7 +75,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 // in the shadowing name above.
                 System.Type[] paramTypes = new System.Type[0];
                 object[] paramValues = new object[0];
-                return  ((SmartAudioCityGuide.GeocodeService.Confidence)(m_privateObject.Invoke("get_Confidence", ((System.Type[])(paramTypes)), paramValues)));
+                return  ((SmartAudioCityGuide.GeocodeService.Confidence)(m_privateObject.Invoke("get_Confidence", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Confidence@1")]
             set
@@ -86,7 +86,7 @@ namespace SmartAudioCityGuide.GeocodeService
                 object[] paramValues = new object[1];
                 paramTypes[0] = typeof(SmartAudioCityGuide.GeocodeService.Confidence);
                 paramValues[0] = ((SmartAudioCityGuide.GeocodeService.Confidence)(value));
-                m_privateObject.Invoke("set_Confidence", ((System.Type[])(paramTypes)), paramValues);
+                m_privateObject.Invoke("set_Confidence", paramTypes, paramValues);
             }
         }
         

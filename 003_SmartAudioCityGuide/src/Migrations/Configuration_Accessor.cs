@@ -56,7 +56,7 @@ namespace SmartAudioCityGuide.Migrations
             // whatever context the test passes in.
             a[0] = typeof(global::SmartAudioCityGuide.Models.SmartAudioCityGuideEntities);
             b[0] = context;
-            m_privateObject.Invoke("Seed", (System.Type[])a, b);
+            m_privateObject.Invoke("Seed", a, b);
         }
 
         #endregion

@@ -58,7 +58,7 @@ namespace SmartAudioCityGuide.Migrations
             // created through AttachShadow before they are called.
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            m_privateObject.Invoke("Up", (System.Type[])a, b);
+            m_privateObject.Invoke("Up", a, b);
         }
 
 
@@ -70,7 +70,7 @@ namespace SmartAudioCityGuide.Migrations
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            m_privateObject.Invoke("Down", (System.Type[])a, b);
+            m_privateObject.Invoke("Down", a, b);
         }
         #endregion
         #region Properties
@@ -85,7 +85,7 @@ namespace SmartAudioCityGuide.Migrations
                 // Explicitly implemented interface members are compiled under interface-qualified
                 // names. The getter is therefore found by the full IMigrationMetadata name, and
                 // the plain "get_Id" would not resolve.
-                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Id", (System.Type[])a, b);
+                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Id", a, b);
             }
         }
 [ShadowingAttribute("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Source")]
@@ -96,7 +96,7 @@ namespace SmartAudioCityGuide.Migrations
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Source", (System.Type[])a, b);
+                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Source", a, b);
             }
         }
 [ShadowingAttribute("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Target")]
@@ -107,7 +107,7 @@ namespace SmartAudioCityGuide.Migrations
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Target", (System.Type[])a, b);
+                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Target", a, b);
             }
         }
         #endregion

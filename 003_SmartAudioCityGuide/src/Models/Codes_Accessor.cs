@@ -57,7 +57,7 @@ namespace SmartAudioCityGuide.Models
                 object[] b = new object[0];
                 // The result comes back boxed and is unboxed to int. If the real property changes
                 // to another type, such as long, this cast throws an invalid cast error.
-                return (int)m_privateObject.Invoke("get_id", (System.Type[])a, b);
+                return (int)m_privateObject.Invoke("get_id", a, b);
             }
             [ShadowingAttribute("set_id@1")]
             set
@@ -68,7 +68,7 @@ namespace SmartAudioCityGuide.Models
                 // found and the call fails at run time.
                 a[0] = typeof(int);
                 b[0] = value;
-                m_privateObject.Invoke("set_id", (System.Type[])a, b);
+                m_privateObject.Invoke("set_id", a, b);
             }
         }
 
@@ -86,7 +86,7 @@ namespace SmartAudioCityGuide.Models
                 object[] b = new object[0];
                 // A null code passes through the string cast unchanged, so callers must handle
                 // null.
-                return (string)m_privateObject.Invoke("get_code", (System.Type[])a, b);
+                return (string)m_privateObject.Invoke("get_code", a, b);
             }
             [ShadowingAttribute("set_code@1")]
             set
@@ -95,7 +95,7 @@ namespace SmartAudioCityGuide.Models
                 object[] b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                m_privateObject.Invoke("set_code", (System.Type[])a, b);
+                m_privateObject.Invoke("set_code", a, b);
             }
         }
 

@@ -58,7 +58,7 @@ namespace SmartAudioCityGuide.Models {
                 // Calls the compiled property getter by its method name. The boxed result is
                 // unboxed straight to int, so if the property's type changes this throws
                 // InvalidCastException.
-                return ((int)(object)(m_privateObject.Invoke("get_id", ((System.Type[])(a)), b)));
+                return ((int)(object)(m_privateObject.Invoke("get_id", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_id@1")]
             set {
@@ -67,8 +67,8 @@ namespace SmartAudioCityGuide.Models {
                 // The type array selects the setter by signature, so it must stay typeof(int) to
                 // match the property or the lookup fails.
                 a[0] = typeof(int);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_id", ((System.Type[])(a)), b);
+                b[0] = value;
+                m_privateObject.Invoke("set_id", a, b);
             }
         }
         
@@ -79,7 +79,7 @@ namespace SmartAudioCityGuide.Models {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
                 // A null name comes back as null, because the cast to string does not throw on it.
-                return ((string)(m_privateObject.Invoke("get_name", ((System.Type[])(a)), b)));
+                return ((string)(m_privateObject.Invoke("get_name", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_name@1")]
             set {
@@ -87,7 +87,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                m_privateObject.Invoke("set_name", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_name", a, b);
             }
         }
         
@@ -97,7 +97,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_eMail", ((System.Type[])(a)), b)));
+                return ((string)(m_privateObject.Invoke("get_eMail", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_eMail@1")]
             set {
@@ -105,7 +105,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                m_privateObject.Invoke("set_eMail", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_eMail", a, b);
             }
         }
         
@@ -115,7 +115,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_country", ((System.Type[])(a)), b)));
+                return ((string)(m_privateObject.Invoke("get_country", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_country@1")]
             set {
@@ -123,7 +123,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                m_privateObject.Invoke("set_country", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_country", a, b);
             }
         }
         
@@ -133,7 +133,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_city", ((System.Type[])(a)), b)));
+                return ((string)(m_privateObject.Invoke("get_city", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_city@1")]
             set {
@@ -141,7 +141,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                m_privateObject.Invoke("set_city", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_city", a, b);
             }
         }
         
@@ -151,7 +151,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_phone", ((System.Type[])(a)), b)));
+                return ((string)(m_privateObject.Invoke("get_phone", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_phone@1")]
             set {
@@ -159,7 +159,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                m_privateObject.Invoke("set_phone", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_phone", a, b);
             }
         }
     }

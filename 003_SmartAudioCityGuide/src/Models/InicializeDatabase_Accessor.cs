@@ -44,7 +44,7 @@ namespace SmartAudioCityGuide.Models {
             object[] b = new object[1];
             a[0] = typeof(SmartAudioCityGuide.Models.SmartAudioCityGuideEntities);
             b[0] = context;
-            m_privateObject.Invoke("Seed", ((System.Type[])(a)), b);
+            m_privateObject.Invoke("Seed", a, b);
         }
         
         /// <summary>

@@ -47,7 +47,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("get_currentLocation", ((System.Type[])(a)), b)));
+                return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("get_currentLocation", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_currentLocation@1")]
             set {
@@ -55,7 +55,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(SmartAudioCityGuide.Models.Locations);
                 b[0] = value;
-                m_privateObject.Invoke("set_currentLocation", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_currentLocation", a, b);
             }
         }
         
@@ -65,7 +65,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((int)(object)(m_privateObject.Invoke("get_id", ((System.Type[])(a)), b)));
+                return ((int)(object)(m_privateObject.Invoke("get_id", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_id@1")]
             set {
@@ -74,8 +74,8 @@ namespace SmartAudioCityGuide.Models {
                 a[0] = typeof(int);
                 // The int is boxed before the reflective call and unboxed again by the setter it
                 // reaches.
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_id", ((System.Type[])(a)), b);
+                b[0] = value;
+                m_privateObject.Invoke("set_id", a, b);
             }
         }
         
@@ -87,7 +87,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[0];
                 // Unboxing needs the property to stay double; a float or decimal property would
                 // throw InvalidCastException here.
-                return ((double)(object)(m_privateObject.Invoke("get_longitude", ((System.Type[])(a)), b)));
+                return ((double)(object)(m_privateObject.Invoke("get_longitude", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_longitude@1")]
             set {
@@ -96,8 +96,8 @@ namespace SmartAudioCityGuide.Models {
                 // The type array selects set_longitude by signature and must stay typeof(double)
                 // to match the property.
                 a[0] = typeof(double);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_longitude", ((System.Type[])(a)), b);
+                b[0] = value;
+                m_privateObject.Invoke("set_longitude", a, b);
             }
         }
         
@@ -107,15 +107,15 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((double)(object)(m_privateObject.Invoke("get_latitude", ((System.Type[])(a)), b)));
+                return ((double)(object)(m_privateObject.Invoke("get_latitude", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_latitude@1")]
             set {
                 System.Type[] a = new Type[1];
                 object[] b = new object[1];
                 a[0] = typeof(double);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_latitude", ((System.Type[])(a)), b);
+                b[0] = value;
+                m_privateObject.Invoke("set_latitude", a, b);
             }
         }
     }

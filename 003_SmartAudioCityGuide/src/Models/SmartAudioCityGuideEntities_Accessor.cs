@@ -50,7 +50,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[0];
                 // Returns the context's own DbSet, so queries or Add calls made on it act on the
                 // wrapped context.
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Users>)(m_privateObject.Invoke("get_users", ((System.Type[])(a)), b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Users>)(m_privateObject.Invoke("get_users", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_users@1")]
             set {
@@ -62,7 +62,7 @@ namespace SmartAudioCityGuide.Models {
                 b[0] = value;
                 // Assigning replaces the set that this property exposes, on this one context
                 // instance only.
-                m_privateObject.Invoke("set_users", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_users", a, b);
             }
         }
         
@@ -72,7 +72,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("get_locations", ((System.Type[])(a)), b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("get_locations", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_locations@1")]
             set {
@@ -80,7 +80,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations>);
                 b[0] = value;
-                m_privateObject.Invoke("set_locations", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_locations", a, b);
             }
         }
         
@@ -90,7 +90,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments>)(m_privateObject.Invoke("get_comments", ((System.Type[])(a)), b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments>)(m_privateObject.Invoke("get_comments", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_comments@1")]
             set {
@@ -98,7 +98,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments>);
                 b[0] = value;
-                m_privateObject.Invoke("set_comments", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_comments", a, b);
             }
         }
         
@@ -108,7 +108,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes>)(m_privateObject.Invoke("get_codes", ((System.Type[])(a)), b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes>)(m_privateObject.Invoke("get_codes", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_codes@1")]
             set {
@@ -116,7 +116,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes>);
                 b[0] = value;
-                m_privateObject.Invoke("set_codes", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_codes", a, b);
             }
         }
         
@@ -130,7 +130,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("get_userLocation", ((System.Type[])(a)), b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("get_userLocation", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_userLocation@1")]
             set {
@@ -140,7 +140,7 @@ namespace SmartAudioCityGuide.Models {
                 // setter declares.
                 a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations>);
                 b[0] = value;
-                m_privateObject.Invoke("set_userLocation", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_userLocation", a, b);
             }
         }
         
@@ -152,7 +152,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[0];
                 // The cast fails with InvalidCastException if the context property's element type
                 // no longer matches Contacts.
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts>)(m_privateObject.Invoke("get_contacts", ((System.Type[])(a)), b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts>)(m_privateObject.Invoke("get_contacts", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_contacts@1")]
             set {
@@ -160,7 +160,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts>);
                 b[0] = value;
-                m_privateObject.Invoke("set_contacts", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_contacts", a, b);
             }
         }
         
@@ -174,7 +174,7 @@ namespace SmartAudioCityGuide.Models {
             get {
                 System.Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments>)(m_privateObject.Invoke("get_typeOfComments", ((System.Type[])(a)), b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments>)(m_privateObject.Invoke("get_typeOfComments", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_typeOfComments@1")]
             set {
@@ -182,7 +182,7 @@ namespace SmartAudioCityGuide.Models {
                 object[] b = new object[1];
                 a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments>);
                 b[0] = value;
-                m_privateObject.Invoke("set_typeOfComments", ((System.Type[])(a)), b);
+                m_privateObject.Invoke("set_typeOfComments", a, b);
             }
         }
     }

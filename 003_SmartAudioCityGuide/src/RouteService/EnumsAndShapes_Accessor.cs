@@ -421,7 +421,7 @@ namespace SmartAudioCityGuide.RouteService {
                 // The enum value is boxed to fit the object[] argument array. The
                 // typeof(DistanceUnit) entry keeps the overload match on the enum type rather than
                 // on int.
-                paramValuesA5FE4FE3[0] = ((object)(value));
+                paramValuesA5FE4FE3[0] = value;
                 m_privateObject.Invoke("set_DistanceUnit", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
             }
         }
@@ -441,7 +441,7 @@ namespace SmartAudioCityGuide.RouteService {
                 paramTypesA5FE4FE3[0] = typeof(double);
                 // The double is boxed here as well. No range check is made, so zero, negative and
                 // NaN radii reach the service's setter unchanged.
-                paramValuesA5FE4FE3[0] = ((object)(value));
+                paramValuesA5FE4FE3[0] = value;
                 m_privateObject.Invoke("set_Radius", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
             }
         }
@@ -589,7 +589,7 @@ namespace SmartAudioCityGuide.RouteService {
                 paramTypesA5FE4FE3[0] = typeof(bool);
                 // The bool is boxed into the argument array. The typeof(bool) entry selects the
                 // matching setter.
-                paramValuesA5FE4FE3[0] = ((object)(value));
+                paramValuesA5FE4FE3[0] = value;
                 m_privateObject.Invoke("set_ReturnRoutes", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
             }
         }

@@ -59,7 +59,7 @@ namespace SmartAudioCityGuide.RouteService
                 // compiled accessor name, so the target property must keep that name.
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", (System.Type[])(_params1), _params)));
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
@@ -67,7 +67,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 _params[0] = ((System.Runtime.Serialization.ExtensionDataObject)(value));
-                m_privateObject.Invoke("set_ExtensionData", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_ExtensionData", _params1, _params);
             }
         }
         
@@ -82,7 +82,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ItineraryItemHintType)(m_privateObject.Invoke("get_HintType", (System.Type[])(_params1), _params)));
+                return ((SmartAudioCityGuide.RouteService.ItineraryItemHintType)(m_privateObject.Invoke("get_HintType", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HintType@1")]
             set {
@@ -90,7 +90,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemHintType);
                 _params[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemHintType)(value));
-                m_privateObject.Invoke("set_HintType", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_HintType", _params1, _params);
             }
         }
         
@@ -101,15 +101,15 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Text", (System.Type[])(_params1), _params)));
+                return ((string)(m_privateObject.Invoke("get_Text", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Text@1")]
             set {
                 Type[] _params1  = new Type[1];
                 object[] _params = new object[1];
                 _params1[0] = typeof(string);
-                _params[0] = ((string)(value));
-                m_privateObject.Invoke("set_Text", (System.Type[])(_params1), _params);
+                _params[0] = value;
+                m_privateObject.Invoke("set_Text", _params1, _params);
             }
         }
         
@@ -134,7 +134,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] _params = new object[1];
             _params1[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
-            m_privateObject.Invoke("add_PropertyChanged", (System.Type[])(_params1), _params);
+            m_privateObject.Invoke("add_PropertyChanged", _params1, _params);
         }
         
         /// <summary>
@@ -148,7 +148,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] _params = new object[1];
             _params1[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
-            m_privateObject.Invoke("remove_PropertyChanged", (System.Type[])(_params1), _params);
+            m_privateObject.Invoke("remove_PropertyChanged", _params1, _params);
         }
         
         /// <summary>
@@ -160,7 +160,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] _params = new object[1];
             _params1[0] = typeof(string);
             _params[0] = ((string)(propertyName));
-            m_privateObject.Invoke("RaisePropertyChanged", (System.Type[])(_params1), _params);
+            m_privateObject.Invoke("RaisePropertyChanged", _params1, _params);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("extensionDataField")]

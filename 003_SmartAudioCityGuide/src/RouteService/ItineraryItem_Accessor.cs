@@ -66,7 +66,7 @@ namespace SmartAudioCityGuide.RouteService
                 // this name.
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", (System.Type[])(_params1), _params)));
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
@@ -76,7 +76,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 _params[0] = ((System.Runtime.Serialization.ExtensionDataObject)(value));
-                m_privateObject.Invoke("set_ExtensionData", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_ExtensionData", _params1, _params);
             }
         }
         
@@ -91,15 +91,15 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((string)(m_privateObject.Invoke("get_CompassDirection", (System.Type[])(_params1), _params)));
+                return ((string)(m_privateObject.Invoke("get_CompassDirection", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CompassDirection@1")]
             set {
                 Type[] _params1  = new Type[1];
                 object[] _params = new object[1];
                 _params1[0] = typeof(string);
-                _params[0] = ((string)(value));
-                m_privateObject.Invoke("set_CompassDirection", (System.Type[])(_params1), _params);
+                _params[0] = value;
+                m_privateObject.Invoke("set_CompassDirection", _params1, _params);
             }
         }
         
@@ -114,7 +114,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ItineraryItemHint[])(m_privateObject.Invoke("get_Hints", (System.Type[])(_params1), _params)));
+                return ((SmartAudioCityGuide.RouteService.ItineraryItemHint[])(m_privateObject.Invoke("get_Hints", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Hints@1")]
             set {
@@ -122,7 +122,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemHint[]);
                 _params[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemHint[])(value));
-                m_privateObject.Invoke("set_Hints", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_Hints", _params1, _params);
             }
         }
         
@@ -133,7 +133,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.Location)(m_privateObject.Invoke("get_Location", (System.Type[])(_params1), _params)));
+                return ((SmartAudioCityGuide.RouteService.Location)(m_privateObject.Invoke("get_Location", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Location@1")]
             set {
@@ -141,7 +141,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(SmartAudioCityGuide.RouteService.Location);
                 _params[0] = ((SmartAudioCityGuide.RouteService.Location)(value));
-                m_privateObject.Invoke("set_Location", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_Location", _params1, _params);
             }
         }
         
@@ -156,7 +156,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ManeuverType)(m_privateObject.Invoke("get_ManeuverType", (System.Type[])(_params1), _params)));
+                return ((SmartAudioCityGuide.RouteService.ManeuverType)(m_privateObject.Invoke("get_ManeuverType", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ManeuverType@1")]
             set {
@@ -164,7 +164,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(SmartAudioCityGuide.RouteService.ManeuverType);
                 _params[0] = ((SmartAudioCityGuide.RouteService.ManeuverType)(value));
-                m_privateObject.Invoke("set_ManeuverType", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_ManeuverType", _params1, _params);
             }
         }
         
@@ -175,7 +175,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.RouteSummary)(m_privateObject.Invoke("get_Summary", (System.Type[])(_params1), _params)));
+                return ((SmartAudioCityGuide.RouteService.RouteSummary)(m_privateObject.Invoke("get_Summary", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Summary@1")]
             set {
@@ -183,7 +183,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(SmartAudioCityGuide.RouteService.RouteSummary);
                 _params[0] = ((SmartAudioCityGuide.RouteService.RouteSummary)(value));
-                m_privateObject.Invoke("set_Summary", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_Summary", _params1, _params);
             }
         }
         
@@ -194,15 +194,15 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Text", (System.Type[])(_params1), _params)));
+                return ((string)(m_privateObject.Invoke("get_Text", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Text@1")]
             set {
                 Type[] _params1  = new Type[1];
                 object[] _params = new object[1];
                 _params1[0] = typeof(string);
-                _params[0] = ((string)(value));
-                m_privateObject.Invoke("set_Text", (System.Type[])(_params1), _params);
+                _params[0] = value;
+                m_privateObject.Invoke("set_Text", _params1, _params);
             }
         }
         
@@ -213,7 +213,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] _params1 = new Type[0];
                 object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ItineraryItemWarning[])(m_privateObject.Invoke("get_Warnings", (System.Type[])(_params1), _params)));
+                return ((SmartAudioCityGuide.RouteService.ItineraryItemWarning[])(m_privateObject.Invoke("get_Warnings", _params1, _params)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Warnings@1")]
             set {
@@ -221,7 +221,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] _params = new object[1];
                 _params1[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemWarning[]);
                 _params[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemWarning[])(value));
-                m_privateObject.Invoke("set_Warnings", (System.Type[])(_params1), _params);
+                m_privateObject.Invoke("set_Warnings", _params1, _params);
             }
         }
         
@@ -254,7 +254,7 @@ namespace SmartAudioCityGuide.RouteService
             _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
             // The handler is stored on the wrapped object, so removal must pass the same delegate
             // instance that was added, or the handler stays attached.
-            m_privateObject.Invoke("add_PropertyChanged", (System.Type[])(_params1), _params);
+            m_privateObject.Invoke("add_PropertyChanged", _params1, _params);
         }
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -264,7 +264,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] _params = new object[1];
             _params1[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
-            m_privateObject.Invoke("remove_PropertyChanged", (System.Type[])(_params1), _params);
+            m_privateObject.Invoke("remove_PropertyChanged", _params1, _params);
         }
         
         /// <summary>
@@ -277,7 +277,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] _params = new object[1];
             _params1[0] = typeof(string);
             _params[0] = ((string)(propertyName));
-            m_privateObject.Invoke("RaisePropertyChanged", (System.Type[])(_params1), _params);
+            m_privateObject.Invoke("RaisePropertyChanged", _params1, _params);
         }
         
         /// <summary>

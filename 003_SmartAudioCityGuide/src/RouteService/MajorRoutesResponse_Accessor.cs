@@ -139,12 +139,7 @@ namespace SmartAudioCityGuide.RouteService
             {
                 // Both branches perform the same cast, so a null field returns null and a non-null
                 // one is cast as usual.
-                object value = ((object)(m_privateObject.GetField("RoutesField")));
-                if ((value == null))
-                {
-                    return ((SmartAudioCityGuide.RouteService.RouteResult[])(value));
-                }
-                return ((SmartAudioCityGuide.RouteService.RouteResult[])(value));
+                return ((SmartAudioCityGuide.RouteService.RouteResult[])(m_privateObject.GetField("RoutesField")));
             }
             set
             {
@@ -165,12 +160,7 @@ namespace SmartAudioCityGuide.RouteService
             get
             {
                 // Both branches cast the same way; null gives null, otherwise the stored array.
-                object value = ((object)(m_privateObject.GetField("StartingPointsField")));
-                if ((value == null))
-                {
-                    return ((SmartAudioCityGuide.RouteService.Waypoint[])(value));
-                }
-                return ((SmartAudioCityGuide.RouteService.Waypoint[])(value));
+                return ((SmartAudioCityGuide.RouteService.Waypoint[])(m_privateObject.GetField("StartingPointsField")));
             }
             set
             {

@@ -46,7 +46,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_ExtensionData@1")]
             set {
@@ -54,7 +54,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[1];
                 ParamTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_ExtensionData", ParamTypes, ParamValues);
             }
         }
         
@@ -68,7 +68,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((Location)(m_privateObject.Invoke("get_ActualEnd", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((Location)(m_privateObject.Invoke("get_ActualEnd", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_ActualEnd@1")]
             set {
@@ -77,7 +77,7 @@ namespace SmartAudioCityGuide.RouteService
                 // An explicit parameter type lets a null location still resolve the setter.
                 ParamTypes[0] = typeof(Location);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_ActualEnd", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_ActualEnd", ParamTypes, ParamValues);
             }
         }
         
@@ -87,7 +87,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((Location)(m_privateObject.Invoke("get_ActualStart", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((Location)(m_privateObject.Invoke("get_ActualStart", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_ActualStart@1")]
             set {
@@ -95,7 +95,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[1];
                 ParamTypes[0] = typeof(Location);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_ActualStart", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_ActualStart", ParamTypes, ParamValues);
             }
         }
         
@@ -109,7 +109,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((ItineraryItem[])(m_privateObject.Invoke("get_Itinerary", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((ItineraryItem[])(m_privateObject.Invoke("get_Itinerary", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_Itinerary@1")]
             set {
@@ -119,7 +119,7 @@ namespace SmartAudioCityGuide.RouteService
                 // set_Itinerary.
                 ParamTypes[0] = typeof(ItineraryItem[]);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_Itinerary", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_Itinerary", ParamTypes, ParamValues);
             }
         }
         
@@ -133,7 +133,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((RouteSummary)(m_privateObject.Invoke("get_Summary", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((RouteSummary)(m_privateObject.Invoke("get_Summary", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_Summary@1")]
             set {
@@ -141,7 +141,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[1];
                 ParamTypes[0] = typeof(RouteSummary);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_Summary", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_Summary", ParamTypes, ParamValues);
             }
         }
         
@@ -156,7 +156,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             ParamValues[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("add_PropertyChanged", ParamTypes, ParamValues);
         }
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -166,7 +166,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             ParamValues[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("remove_PropertyChanged", ParamTypes, ParamValues);
         }
         
         event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
@@ -180,7 +180,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(string);
             ParamValues[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("RaisePropertyChanged", ParamTypes, ParamValues);
         }
         
         [ShadowingAttribute(@"extensionDataField")]

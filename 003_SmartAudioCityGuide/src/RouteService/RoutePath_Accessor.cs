@@ -49,7 +49,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_ExtensionData@1")]
             set {
@@ -59,7 +59,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[1];
                 ParamTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_ExtensionData", ParamTypes, ParamValues);
             }
         }
         
@@ -73,7 +73,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((Location[])(m_privateObject.Invoke("get_Points", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((Location[])(m_privateObject.Invoke("get_Points", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_Points@1")]
             set {
@@ -81,7 +81,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[1];
                 ParamTypes[0] = typeof(Location[]);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_Points", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_Points", ParamTypes, ParamValues);
             }
         }
         
@@ -96,7 +96,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             ParamValues[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("add_PropertyChanged", ParamTypes, ParamValues);
         }
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -106,7 +106,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             ParamValues[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("remove_PropertyChanged", ParamTypes, ParamValues);
         }
         
         event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
@@ -121,7 +121,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(string);
             ParamValues[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("RaisePropertyChanged", ParamTypes, ParamValues);
         }
         
         [ShadowingAttribute(@"extensionDataField")]

@@ -263,12 +263,7 @@ namespace SmartAudioCityGuide.RouteService
             {
                 // Both branches cast the same way: a null field returns null, otherwise the stored
                 // array.
-                object value = ((object)(m_privateObject.GetField("LegsField")));
-                if ((value == null))
-                {
-                    return ((SmartAudioCityGuide.RouteService.RouteLeg[])(value));
-                }
-                return ((SmartAudioCityGuide.RouteService.RouteLeg[])(value));
+                return ((SmartAudioCityGuide.RouteService.RouteLeg[])(m_privateObject.GetField("LegsField")));
             }
             set
             {

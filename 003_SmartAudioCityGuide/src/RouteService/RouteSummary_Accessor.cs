@@ -46,7 +46,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_ExtensionData@1")]
             set {
@@ -54,7 +54,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[1];
                 ParamTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_ExtensionData", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_ExtensionData", ParamTypes, ParamValues);
             }
         }
         
@@ -67,7 +67,7 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 Type[] ParamTypes = new Type[0];
                 object[] ParamValues = new object[0];
-                return ((Rectangle)(m_privateObject.Invoke("get_BoundingRectangle", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((Rectangle)(m_privateObject.Invoke("get_BoundingRectangle", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_BoundingRectangle@1")]
             set {
@@ -77,7 +77,7 @@ namespace SmartAudioCityGuide.RouteService
                 // setter signature.
                 ParamTypes[0] = typeof(Rectangle);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_BoundingRectangle", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_BoundingRectangle", ParamTypes, ParamValues);
             }
         }
         
@@ -89,7 +89,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[0];
                 // The result comes back as a boxed object, so the unboxing cast to double throws
                 // if the real property type differs.
-                return ((double)(m_privateObject.Invoke("get_Distance", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((double)(m_privateObject.Invoke("get_Distance", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_Distance@1")]
             set {
@@ -99,7 +99,7 @@ namespace SmartAudioCityGuide.RouteService
                 // the setter signature would not be matched reliably.
                 ParamTypes[0] = typeof(double);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_Distance", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_Distance", ParamTypes, ParamValues);
             }
         }
         
@@ -111,7 +111,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[0];
                 // Unboxed as long; the real property must return exactly long, because unboxing
                 // does not convert between numeric types.
-                return ((long)(m_privateObject.Invoke("get_TimeInSeconds", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)))));
+                return ((long)(m_privateObject.Invoke("get_TimeInSeconds", ParamTypes, ParamValues)));
             }
             [ShadowingAttribute(@"set_TimeInSeconds@1")]
             set {
@@ -119,7 +119,7 @@ namespace SmartAudioCityGuide.RouteService
                 object[] ParamValues = new object[1];
                 ParamTypes[0] = typeof(long);
                 ParamValues[0] = value;
-                m_privateObject.Invoke("set_TimeInSeconds", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+                m_privateObject.Invoke("set_TimeInSeconds", ParamTypes, ParamValues);
             }
         }
         
@@ -133,7 +133,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             ParamValues[0] = value;
-            m_privateObject.Invoke("add_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("add_PropertyChanged", ParamTypes, ParamValues);
         }
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -143,7 +143,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
             ParamValues[0] = value;
-            m_privateObject.Invoke("remove_PropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("remove_PropertyChanged", ParamTypes, ParamValues);
         }
         
         event System.ComponentModel.PropertyChangedEventHandler System.ComponentModel.INotifyPropertyChanged.PropertyChanged { add { add_PropertyChanged(value); } remove { remove_PropertyChanged(value); } }
@@ -158,7 +158,7 @@ namespace SmartAudioCityGuide.RouteService
             object[] ParamValues = new object[1];
             ParamTypes[0] = typeof(string);
             ParamValues[0] = propertyName;
-            m_privateObject.Invoke("RaisePropertyChanged", ((System.Type[])(ParamTypes)), ((object[])(ParamValues)));
+            m_privateObject.Invoke("RaisePropertyChanged", ParamTypes, ParamValues);
         }
         
         [ShadowingAttribute(@"extensionDataField")]

@@ -35,7 +35,7 @@ namespace SmartAudioCityGuide.Services {
             object[] b = new object[1];
             a[0] = typeof(SmartAudioCityGuide.Models.Locations);
             b[0] = location;
-            m_privateObject.Invoke("addLocations", (System.Type[])a, b);
+            m_privateObject.Invoke("addLocations", a, b);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findLocationsArround@3")]
         public System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations> findLocationsArround(string lat, string lng, double kilometers) {
@@ -51,13 +51,13 @@ namespace SmartAudioCityGuide.Services {
             b[2] = ((object)(kilometers));
             // The name string must match the target member exactly; a null result passes through
             // the cast as null.
-            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findLocationsArround", (System.Type[])(a), b)));
+            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findLocationsArround", a, b)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findAllLocations@0")]
         public System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations> findAllLocations() {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findAllLocations", (System.Type[])(a), b)));
+            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findAllLocations", a, b)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findLocationByLatAndLng@2")]
         public SmartAudioCityGuide.Models.Locations findLocationByLatAndLng(string lat, string lng) {
@@ -67,7 +67,7 @@ namespace SmartAudioCityGuide.Services {
             a[1] = typeof(string);
             b[0] = lat;
             b[1] = lng;
-            return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("findLocationByLatAndLng", (System.Type[])(a), b)));
+            return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("findLocationByLatAndLng", a, b)));
         }
         /// <summary>
         /// Only the one-element bool type array tells this call apart from the parameterless
@@ -79,13 +79,13 @@ namespace SmartAudioCityGuide.Services {
             object[] b = new object[1];
             a[0] = typeof(bool);
             b[0] = ((object)(disposing));
-            m_privateObject.Invoke("Dispose", (System.Type[])(a), b);
+            m_privateObject.Invoke("Dispose", a, b);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@0")]
         public void Dispose() {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            m_privateObject.Invoke("Dispose", (System.Type[])(a), b);
+            m_privateObject.Invoke("Dispose", a, b);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("db")]
         public SmartAudioCityGuide.Models.SmartAudioCityGuideEntities db {
@@ -95,7 +95,7 @@ namespace SmartAudioCityGuide.Services {
             // Writes the field directly, so a test can hand the service another entity context
             // without going through its constructor.
             set {
-                m_privateObject.SetField("db", ((object)(value)));
+                m_privateObject.SetField("db", value);
             }
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("disposed")]
@@ -105,7 +105,7 @@ namespace SmartAudioCityGuide.Services {
                 return ((bool)(m_privateObject.GetField("disposed")));
             }
             set {
-                m_privateObject.SetField("disposed", ((object)(value)));
+                m_privateObject.SetField("disposed", value);
             }
         }
     }

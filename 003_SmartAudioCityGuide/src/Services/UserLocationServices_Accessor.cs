@@ -35,7 +35,7 @@ namespace SmartAudioCityGuide.Services {
             object[] b = new object[1];
             a[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
             b[0] = userLocation;
-            m_privateObject.Invoke("addUserLocation", (System.Type[])(a), b);
+            m_privateObject.Invoke("addUserLocation", a, b);
         }
         /// <summary>
         /// The name string must match the target member letter for letter, case included.
@@ -46,7 +46,7 @@ namespace SmartAudioCityGuide.Services {
             object[] b = new object[1];
             a[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
             b[0] = userLocation;
-            m_privateObject.Invoke("addUserLocationOrUpdatetime", (System.Type[])(a), b);
+            m_privateObject.Invoke("addUserLocationOrUpdatetime", a, b);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserLocationByWindowsPhoneId@1")]
         public bool findUserLocationByWindowsPhoneId(string windowsPhoneId) {
@@ -56,7 +56,7 @@ namespace SmartAudioCityGuide.Services {
             b[0] = windowsPhoneId;
             // Casting unboxes the result, so a null coming back here would throw rather than read
             // as false.
-            return ((bool)(m_privateObject.Invoke("findUserLocationByWindowsPhoneId", (System.Type[])(a), b)));
+            return ((bool)(m_privateObject.Invoke("findUserLocationByWindowsPhoneId", a, b)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("getUserLocationByWindowsPhoneId@1")]
         public SmartAudioCityGuide.Models.UserLocations getUserLocationByWindowsPhoneId(string windowsPhoneId) {
@@ -66,7 +66,7 @@ namespace SmartAudioCityGuide.Services {
             b[0] = windowsPhoneId;
             // Reference results pass through the cast unchanged, so a null from the target reaches
             // the test as null.
-            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("getUserLocationByWindowsPhoneId", (System.Type[])(a), b)));
+            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("getUserLocationByWindowsPhoneId", a, b)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserByUserLocationAndDistance@2")]
         public System.Collections.Generic.List<SmartAudioCityGuide.Models.UserLocations> findUserByUserLocationAndDistance(SmartAudioCityGuide.Models.UserLocations userLocation, double distance) {
@@ -77,7 +77,7 @@ namespace SmartAudioCityGuide.Services {
             b[0] = userLocation;
             // distance is boxed for the object array while a[1] keeps its declared type as double.
             b[1] = ((object)(distance));
-            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("findUserByUserLocationAndDistance", (System.Type[])(a), b)));
+            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("findUserByUserLocationAndDistance", a, b)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserLocationByPhoneId@1")]
         public SmartAudioCityGuide.Models.UserLocations findUserLocationByPhoneId(string phoneId) {
@@ -85,7 +85,7 @@ namespace SmartAudioCityGuide.Services {
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = phoneId;
-            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByPhoneId", (System.Type[])(a), b)));
+            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByPhoneId", a, b)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserLocationByHash@1")]
         public SmartAudioCityGuide.Models.UserLocations findUserLocationByHash(string hash) {
@@ -93,7 +93,7 @@ namespace SmartAudioCityGuide.Services {
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = hash;
-            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByHash", (System.Type[])(a), b)));
+            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByHash", a, b)));
         }
         /// <summary>
         /// Latitude goes before longitude in both arrays; both are double, so swapping them would
@@ -109,7 +109,7 @@ namespace SmartAudioCityGuide.Services {
             b[0] = phoneId;
             b[1] = ((object)(latitude));
             b[2] = ((object)(longitude));
-            m_privateObject.Invoke("updateLatitudeAndLongitudeByPhoneId", (System.Type[])(a), b);
+            m_privateObject.Invoke("updateLatitudeAndLongitudeByPhoneId", a, b);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("updateHasById@2")]
         public void updateHasById(int idUserLocation, string hash) {
@@ -120,7 +120,7 @@ namespace SmartAudioCityGuide.Services {
             // The id is boxed as an int; a[0] declares the int parameter the lookup must find.
             b[0] = ((object)(idUserLocation));
             b[1] = hash;
-            m_privateObject.Invoke("updateHasById", (System.Type[])(a), b);
+            m_privateObject.Invoke("updateHasById", a, b);
         }
         /// <summary>
         /// Only the one-element bool type array separates this from the parameterless Dispose
@@ -132,13 +132,13 @@ namespace SmartAudioCityGuide.Services {
             object[] b = new object[1];
             a[0] = typeof(bool);
             b[0] = ((object)(disposing));
-            m_privateObject.Invoke("Dispose", (System.Type[])(a), b);
+            m_privateObject.Invoke("Dispose", a, b);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@0")]
         public void Dispose() {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            m_privateObject.Invoke("Dispose", (System.Type[])(a), b);
+            m_privateObject.Invoke("Dispose", a, b);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("db")]
         public SmartAudioCityGuide.Models.SmartAudioCityGuideEntities db {
@@ -148,7 +148,7 @@ namespace SmartAudioCityGuide.Services {
             set {
                 // Writes straight into the target's db field, so a test can substitute the entity
                 // context.
-                m_privateObject.SetField("db", ((object)(value)));
+                m_privateObject.SetField("db", value);
             }
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("disposed")]
@@ -158,7 +158,7 @@ namespace SmartAudioCityGuide.Services {
                 return ((bool)(m_privateObject.GetField("disposed")));
             }
             set {
-                m_privateObject.SetField("disposed", ((object)(value)));
+                m_privateObject.SetField("disposed", value);
             }
         }
     }
