@@ -51,14 +51,14 @@ namespace SmartAudioCityGuide
 [ShadowingAttribute("RegisterGlobalFilters@1")]
         public static void RegisterGlobalFilters(global::System.Web.Mvc.GlobalFilterCollection filters)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
             // The type array picks the overload by exact signature. If the real method's parameter
             // type changes, the mismatch shows only at run time as a missing-method error, not at
             // compile time.
-            a[0] = typeof(global::System.Web.Mvc.GlobalFilterCollection);
-            b[0] = filters;
-            m_privateType.InvokeStatic("RegisterGlobalFilters", a, b);
+            argumentTypes[0] = typeof(global::System.Web.Mvc.GlobalFilterCollection);
+            arguments[0] = filters;
+            m_privateType.InvokeStatic("RegisterGlobalFilters", argumentTypes, arguments);
         }
 
 
@@ -68,11 +68,11 @@ namespace SmartAudioCityGuide
 [ShadowingAttribute("RegisterRoutes@1")]
         public static void RegisterRoutes(global::System.Web.Routing.RouteCollection routes)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(global::System.Web.Routing.RouteCollection);
-            b[0] = routes;
-            m_privateType.InvokeStatic("RegisterRoutes", a, b);
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(global::System.Web.Routing.RouteCollection);
+            arguments[0] = routes;
+            m_privateType.InvokeStatic("RegisterRoutes", argumentTypes, arguments);
         }
 
 
@@ -84,9 +84,9 @@ namespace SmartAudioCityGuide
         {
             // Empty arrays select the parameterless overload. This is an instance call, so the
             // accessor must wrap a real application object through AttachShadow.
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Application_Start", a, b);
+            System.Type[] argumentTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Application_Start", argumentTypes, arguments);
         }
         #endregion
 

@@ -50,13 +50,13 @@ namespace SmartAudioCityGuide.Migrations
 [ShadowingAttribute("Seed@1")]
         public void Seed(global::SmartAudioCityGuide.Models.SmartAudioCityGuideEntities context)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
             // The declared type must match the real Seed parameter exactly. Seeding runs against
             // whatever context the test passes in.
-            a[0] = typeof(global::SmartAudioCityGuide.Models.SmartAudioCityGuideEntities);
-            b[0] = context;
-            m_privateObject.Invoke("Seed", a, b);
+            argumentTypes[0] = typeof(global::SmartAudioCityGuide.Models.SmartAudioCityGuideEntities);
+            arguments[0] = context;
+            m_privateObject.Invoke("Seed", argumentTypes, arguments);
         }
 
         #endregion

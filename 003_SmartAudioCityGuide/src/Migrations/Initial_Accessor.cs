@@ -56,9 +56,9 @@ namespace SmartAudioCityGuide.Migrations
         {
             // Up and Down forward to the wrapped migration instance, so the accessor must be
             // created through AttachShadow before they are called.
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Up", a, b);
+            System.Type[] argumentTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Up", argumentTypes, arguments);
         }
 
 
@@ -68,9 +68,9 @@ namespace SmartAudioCityGuide.Migrations
 [ShadowingAttribute("Down@0")]
         public void Down()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Down", a, b);
+            System.Type[] argumentTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Down", argumentTypes, arguments);
         }
         #endregion
         #region Properties
@@ -80,12 +80,12 @@ namespace SmartAudioCityGuide.Migrations
             [ShadowingAttribute("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Id@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new System.Type[0];
+                object[] arguments = new object[0];
                 // Explicitly implemented interface members are compiled under interface-qualified
                 // names. The getter is therefore found by the full IMigrationMetadata name, and
                 // the plain "get_Id" would not resolve.
-                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Id", a, b);
+                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Id", argumentTypes, arguments);
             }
         }
 [ShadowingAttribute("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Source")]
@@ -94,9 +94,9 @@ namespace SmartAudioCityGuide.Migrations
             [ShadowingAttribute("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Source@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Source", a, b);
+                System.Type[] argumentTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Source", argumentTypes, arguments);
             }
         }
 [ShadowingAttribute("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.Target")]
@@ -105,9 +105,9 @@ namespace SmartAudioCityGuide.Migrations
             [ShadowingAttribute("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Target@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Target", a, b);
+                System.Type[] argumentTypes = new System.Type[0];
+                object[] arguments = new object[0];
+                return (string)m_privateObject.Invoke("System.Data.Entity.Migrations.Infrastructure.IMigrationMetadata.get_Target", argumentTypes, arguments);
             }
         }
         #endregion

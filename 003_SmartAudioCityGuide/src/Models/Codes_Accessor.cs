@@ -53,22 +53,22 @@ namespace SmartAudioCityGuide.Models
             [ShadowingAttribute("get_id@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new System.Type[0];
+                object[] arguments = new object[0];
                 // The result comes back boxed and is unboxed to int. If the real property changes
                 // to another type, such as long, this cast throws an invalid cast error.
-                return (int)m_privateObject.Invoke("get_id", a, b);
+                return (int)m_privateObject.Invoke("get_id", argumentTypes, arguments);
             }
             [ShadowingAttribute("set_id@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
+                System.Type[] argumentTypes = new System.Type[1];
+                object[] arguments = new object[1];
                 // typeof(int) must match the setter's parameter exactly. Otherwise set_id is not
                 // found and the call fails at run time.
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_id", a, b);
+                argumentTypes[0] = typeof(int);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_id", argumentTypes, arguments);
             }
         }
 
@@ -82,20 +82,20 @@ namespace SmartAudioCityGuide.Models
             [ShadowingAttribute("get_code@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new System.Type[0];
+                object[] arguments = new object[0];
                 // A null code passes through the string cast unchanged, so callers must handle
                 // null.
-                return (string)m_privateObject.Invoke("get_code", a, b);
+                return (string)m_privateObject.Invoke("get_code", argumentTypes, arguments);
             }
             [ShadowingAttribute("set_code@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_code", a, b);
+                System.Type[] argumentTypes = new System.Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(string);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_code", argumentTypes, arguments);
             }
         }
 

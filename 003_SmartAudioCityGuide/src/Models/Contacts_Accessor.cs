@@ -53,22 +53,22 @@ namespace SmartAudioCityGuide.Models {
             // getters, one for setters.
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_id@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
                 // Calls the compiled property getter by its method name. The boxed result is
                 // unboxed straight to int, so if the property's type changes this throws
                 // InvalidCastException.
-                return ((int)(object)(m_privateObject.Invoke("get_id", a, b)));
+                return ((int)(object)(m_privateObject.Invoke("get_id", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_id@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
                 // The type array selects the setter by signature, so it must stay typeof(int) to
                 // match the property or the lookup fails.
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_id", a, b);
+                argumentTypes[0] = typeof(int);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_id", argumentTypes, arguments);
             }
         }
         
@@ -76,18 +76,18 @@ namespace SmartAudioCityGuide.Models {
         public string name {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_name@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
                 // A null name comes back as null, because the cast to string does not throw on it.
-                return ((string)(m_privateObject.Invoke("get_name", a, b)));
+                return ((string)(m_privateObject.Invoke("get_name", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_name@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_name", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(string);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_name", argumentTypes, arguments);
             }
         }
         
@@ -95,17 +95,17 @@ namespace SmartAudioCityGuide.Models {
         public string eMail {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_eMail@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_eMail", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_eMail", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_eMail@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_eMail", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(string);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_eMail", argumentTypes, arguments);
             }
         }
         
@@ -113,17 +113,17 @@ namespace SmartAudioCityGuide.Models {
         public string country {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_country@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_country", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_country", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_country@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_country", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(string);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_country", argumentTypes, arguments);
             }
         }
         
@@ -131,17 +131,17 @@ namespace SmartAudioCityGuide.Models {
         public string city {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_city@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_city", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_city", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_city@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_city", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(string);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_city", argumentTypes, arguments);
             }
         }
         
@@ -149,17 +149,17 @@ namespace SmartAudioCityGuide.Models {
         public string phone {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_phone@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_phone", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((string)(m_privateObject.Invoke("get_phone", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_phone@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_phone", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(string);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_phone", argumentTypes, arguments);
             }
         }
     }

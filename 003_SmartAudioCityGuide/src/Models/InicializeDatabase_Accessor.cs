@@ -40,11 +40,11 @@ namespace SmartAudioCityGuide.Models {
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Seed@1")]
         public void Seed(SmartAudioCityGuide.Models.SmartAudioCityGuideEntities context) {
-            System.Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(SmartAudioCityGuide.Models.SmartAudioCityGuideEntities);
-            b[0] = context;
-            m_privateObject.Invoke("Seed", a, b);
+            System.Type[] argumentTypes = new Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(SmartAudioCityGuide.Models.SmartAudioCityGuideEntities);
+            arguments[0] = context;
+            m_privateObject.Invoke("Seed", argumentTypes, arguments);
         }
         
         /// <summary>

@@ -45,17 +45,17 @@ namespace SmartAudioCityGuide.Models {
         public SmartAudioCityGuide.Models.Locations currentLocation {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_currentLocation@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("get_currentLocation", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("get_currentLocation", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_currentLocation@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(SmartAudioCityGuide.Models.Locations);
-                b[0] = value;
-                m_privateObject.Invoke("set_currentLocation", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(SmartAudioCityGuide.Models.Locations);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_currentLocation", argumentTypes, arguments);
             }
         }
         
@@ -63,19 +63,19 @@ namespace SmartAudioCityGuide.Models {
         public int id {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_id@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(object)(m_privateObject.Invoke("get_id", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((int)(object)(m_privateObject.Invoke("get_id", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_id@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(int);
                 // The int is boxed before the reflective call and unboxed again by the setter it
                 // reaches.
-                b[0] = value;
-                m_privateObject.Invoke("set_id", a, b);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_id", argumentTypes, arguments);
             }
         }
         
@@ -83,21 +83,21 @@ namespace SmartAudioCityGuide.Models {
         public double longitude {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_longitude@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
                 // Unboxing needs the property to stay double; a float or decimal property would
                 // throw InvalidCastException here.
-                return ((double)(object)(m_privateObject.Invoke("get_longitude", a, b)));
+                return ((double)(object)(m_privateObject.Invoke("get_longitude", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_longitude@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
                 // The type array selects set_longitude by signature and must stay typeof(double)
                 // to match the property.
-                a[0] = typeof(double);
-                b[0] = value;
-                m_privateObject.Invoke("set_longitude", a, b);
+                argumentTypes[0] = typeof(double);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_longitude", argumentTypes, arguments);
             }
         }
         
@@ -105,17 +105,17 @@ namespace SmartAudioCityGuide.Models {
         public double latitude {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_latitude@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((double)(object)(m_privateObject.Invoke("get_latitude", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((double)(object)(m_privateObject.Invoke("get_latitude", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_latitude@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(double);
-                b[0] = value;
-                m_privateObject.Invoke("set_latitude", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(double);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_latitude", argumentTypes, arguments);
             }
         }
     }

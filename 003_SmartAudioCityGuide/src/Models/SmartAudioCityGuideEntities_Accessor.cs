@@ -46,23 +46,23 @@ namespace SmartAudioCityGuide.Models {
         public System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Users> users {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_users@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
                 // Returns the context's own DbSet, so queries or Add calls made on it act on the
                 // wrapped context.
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Users>)(m_privateObject.Invoke("get_users", a, b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Users>)(m_privateObject.Invoke("get_users", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_users@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
                 // The closed generic type must match the property exactly; a DbSet of any other
                 // entity type would not find set_users.
-                a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Users>);
-                b[0] = value;
+                argumentTypes[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Users>);
+                arguments[0] = value;
                 // Assigning replaces the set that this property exposes, on this one context
                 // instance only.
-                m_privateObject.Invoke("set_users", a, b);
+                m_privateObject.Invoke("set_users", argumentTypes, arguments);
             }
         }
         
@@ -70,17 +70,17 @@ namespace SmartAudioCityGuide.Models {
         public System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations> locations {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_locations@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("get_locations", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("get_locations", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_locations@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations>);
-                b[0] = value;
-                m_privateObject.Invoke("set_locations", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Locations>);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_locations", argumentTypes, arguments);
             }
         }
         
@@ -88,17 +88,17 @@ namespace SmartAudioCityGuide.Models {
         public System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments> comments {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_comments@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments>)(m_privateObject.Invoke("get_comments", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments>)(m_privateObject.Invoke("get_comments", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_comments@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments>);
-                b[0] = value;
-                m_privateObject.Invoke("set_comments", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Comments>);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_comments", argumentTypes, arguments);
             }
         }
         
@@ -106,17 +106,17 @@ namespace SmartAudioCityGuide.Models {
         public System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes> codes {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_codes@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes>)(m_privateObject.Invoke("get_codes", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes>)(m_privateObject.Invoke("get_codes", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_codes@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes>);
-                b[0] = value;
-                m_privateObject.Invoke("set_codes", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Codes>);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_codes", argumentTypes, arguments);
             }
         }
         
@@ -128,19 +128,19 @@ namespace SmartAudioCityGuide.Models {
         public System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations> userLocation {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_userLocation@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("get_userLocation", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("get_userLocation", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_userLocation@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
                 // As with the other tables, the type array must name the exact DbSet type the
                 // setter declares.
-                a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations>);
-                b[0] = value;
-                m_privateObject.Invoke("set_userLocation", a, b);
+                argumentTypes[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.UserLocations>);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_userLocation", argumentTypes, arguments);
             }
         }
         
@@ -148,19 +148,19 @@ namespace SmartAudioCityGuide.Models {
         public System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts> contacts {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_contacts@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
                 // The cast fails with InvalidCastException if the context property's element type
                 // no longer matches Contacts.
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts>)(m_privateObject.Invoke("get_contacts", a, b)));
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts>)(m_privateObject.Invoke("get_contacts", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_contacts@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts>);
-                b[0] = value;
-                m_privateObject.Invoke("set_contacts", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.Contacts>);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_contacts", argumentTypes, arguments);
             }
         }
         
@@ -172,17 +172,17 @@ namespace SmartAudioCityGuide.Models {
         public System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments> typeOfComments {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_typeOfComments@0")]
             get {
-                System.Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments>)(m_privateObject.Invoke("get_typeOfComments", a, b)));
+                System.Type[] argumentTypes = new Type[0];
+                object[] arguments = new object[0];
+                return ((System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments>)(m_privateObject.Invoke("get_typeOfComments", argumentTypes, arguments)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_typeOfComments@1")]
             set {
-                System.Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments>);
-                b[0] = value;
-                m_privateObject.Invoke("set_typeOfComments", a, b);
+                System.Type[] argumentTypes = new Type[1];
+                object[] arguments = new object[1];
+                argumentTypes[0] = typeof(System.Data.Entity.DbSet<SmartAudioCityGuide.Models.TypeOfComments>);
+                arguments[0] = value;
+                m_privateObject.Invoke("set_typeOfComments", argumentTypes, arguments);
             }
         }
     }

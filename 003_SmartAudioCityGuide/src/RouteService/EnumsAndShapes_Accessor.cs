@@ -174,19 +174,19 @@ namespace SmartAudioCityGuide.RouteService {
             get {
                 // The empty type array selects the overload with no parameters. Invoke uses these
                 // types, not the values, to choose a method.
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
-                return ((string)(m_privateObject.Invoke("get_CalculationMethod", paramTypes3F11063D, paramValues3F11063D)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_CalculationMethod", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_CalculationMethod@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // The parameter type is given explicitly because a null value carries no type.
                 // Without it, the setter overload could not be resolved when a test assigns null.
-                paramTypesA5FE4FE3[0] = typeof(string);
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_CalculationMethod", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CalculationMethod", paramTypes, paramValues);
             }
         }
         /// <summary>
@@ -294,22 +294,22 @@ namespace SmartAudioCityGuide.RouteService {
         public Location Northeast {
             [ShadowingAttribute("get_Northeast@0")]
             get {
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
                 // Invoke returns object, so the cast here surfaces a wrong return type as an
                 // InvalidCastException. A null result passes through unchanged.
-                Location retVal = ((Location)(m_privateObject.Invoke("get_Northeast", paramTypes3F11063D, paramValues3F11063D)));
+                Location retVal = ((Location)(m_privateObject.Invoke("get_Northeast", paramTypes, paramValues)));
                 return retVal;
             }
             [ShadowingAttribute("set_Northeast@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // The type is given as typeof(Location) so that assigning a null corner still
                 // resolves set_Northeast.
-                paramTypesA5FE4FE3[0] = typeof(Location);
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_Northeast", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                paramTypes[0] = typeof(Location);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Northeast", paramTypes, paramValues);
             }
         }
         
@@ -317,18 +317,18 @@ namespace SmartAudioCityGuide.RouteService {
         public Location Southwest {
             [ShadowingAttribute("get_Southwest@0")]
             get {
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
-                Location retVal = ((Location)(m_privateObject.Invoke("get_Southwest", paramTypes3F11063D, paramValues3F11063D)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                Location retVal = ((Location)(m_privateObject.Invoke("get_Southwest", paramTypes, paramValues)));
                 return retVal;
             }
             [ShadowingAttribute("set_Southwest@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
-                paramTypesA5FE4FE3[0] = typeof(Location);
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_Southwest", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(Location);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Southwest", paramTypes, paramValues);
             }
         }
         
@@ -390,18 +390,18 @@ namespace SmartAudioCityGuide.RouteService {
         public Location Center {
             [ShadowingAttribute("get_Center@0")]
             get {
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
-                Location retVal = ((Location)(m_privateObject.Invoke("get_Center", paramTypes3F11063D, paramValues3F11063D)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                Location retVal = ((Location)(m_privateObject.Invoke("get_Center", paramTypes, paramValues)));
                 return retVal;
             }
             [ShadowingAttribute("set_Center@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
-                paramTypesA5FE4FE3[0] = typeof(Location);
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_Center", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(Location);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Center", paramTypes, paramValues);
             }
         }
         
@@ -409,20 +409,20 @@ namespace SmartAudioCityGuide.RouteService {
         public DistanceUnit DistanceUnit {
             [ShadowingAttribute("get_DistanceUnit@0")]
             get {
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
-                return ((DistanceUnit)(m_privateObject.Invoke("get_DistanceUnit", paramTypes3F11063D, paramValues3F11063D)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((DistanceUnit)(m_privateObject.Invoke("get_DistanceUnit", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_DistanceUnit@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
-                paramTypesA5FE4FE3[0] = typeof(DistanceUnit);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(DistanceUnit);
                 // The enum value is boxed to fit the object[] argument array. The
                 // typeof(DistanceUnit) entry keeps the overload match on the enum type rather than
                 // on int.
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_DistanceUnit", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_DistanceUnit", paramTypes, paramValues);
             }
         }
         
@@ -430,19 +430,19 @@ namespace SmartAudioCityGuide.RouteService {
         public double Radius {
             [ShadowingAttribute("get_Radius@0")]
             get {
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
-                return ((double)(m_privateObject.Invoke("get_Radius", paramTypes3F11063D, paramValues3F11063D)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((double)(m_privateObject.Invoke("get_Radius", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_Radius@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
-                paramTypesA5FE4FE3[0] = typeof(double);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(double);
                 // The double is boxed here as well. No range check is made, so zero, negative and
                 // NaN radii reach the service's setter unchanged.
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_Radius", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Radius", paramTypes, paramValues);
             }
         }
         
@@ -513,19 +513,19 @@ namespace SmartAudioCityGuide.RouteService {
         public Location[] Vertices {
             [ShadowingAttribute("get_Vertices@0")]
             get {
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
-                Location[] retVal = ((Location[])(m_privateObject.Invoke("get_Vertices", paramTypes3F11063D, paramValues3F11063D)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                Location[] retVal = ((Location[])(m_privateObject.Invoke("get_Vertices", paramTypes, paramValues)));
                 return retVal;
             }
             [ShadowingAttribute("set_Vertices@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
                 // The typeof(Location[]) entry lets a null array still resolve set_Vertices.
-                paramTypesA5FE4FE3[0] = typeof(Location[]);
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_Vertices", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                paramTypes[0] = typeof(Location[]);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Vertices", paramTypes, paramValues);
             }
         }
         
@@ -578,19 +578,19 @@ namespace SmartAudioCityGuide.RouteService {
         public bool ReturnRoutes {
             [ShadowingAttribute("get_ReturnRoutes@0")]
             get {
-                Type[] paramTypes3F11063D = new Type[0];
-                object[] paramValues3F11063D = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_ReturnRoutes", paramTypes3F11063D, paramValues3F11063D)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_ReturnRoutes", paramTypes, paramValues)));
             }
             [ShadowingAttribute("set_ReturnRoutes@1")]
             set {
-                Type[] paramTypesA5FE4FE3 = new Type[1];
-                object[] paramValuesA5FE4FE3 = new object[1];
-                paramTypesA5FE4FE3[0] = typeof(bool);
+                Type[] paramTypes = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
                 // The bool is boxed into the argument array. The typeof(bool) entry selects the
                 // matching setter.
-                paramValuesA5FE4FE3[0] = value;
-                m_privateObject.Invoke("set_ReturnRoutes", paramTypesA5FE4FE3, paramValuesA5FE4FE3);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_ReturnRoutes", paramTypes, paramValues);
             }
         }
         

@@ -57,17 +57,17 @@ namespace SmartAudioCityGuide.RouteService
             get {
                 // An empty signature selects the parameterless getter; "get_ExtensionData" is the
                 // compiled accessor name, so the target property must keep that name.
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
-                _params[0] = ((System.Runtime.Serialization.ExtensionDataObject)(value));
-                m_privateObject.Invoke("set_ExtensionData", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
+                paramValues[0] = ((System.Runtime.Serialization.ExtensionDataObject)(value));
+                m_privateObject.Invoke("set_ExtensionData", paramTypes, paramValues);
             }
         }
         
@@ -80,17 +80,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HintType@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ItineraryItemHintType)(m_privateObject.Invoke("get_HintType", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((SmartAudioCityGuide.RouteService.ItineraryItemHintType)(m_privateObject.Invoke("get_HintType", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HintType@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemHintType);
-                _params[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemHintType)(value));
-                m_privateObject.Invoke("set_HintType", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemHintType);
+                paramValues[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemHintType)(value));
+                m_privateObject.Invoke("set_HintType", paramTypes, paramValues);
             }
         }
         
@@ -99,17 +99,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Text@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Text", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Text", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Text@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(string);
-                _params[0] = value;
-                m_privateObject.Invoke("set_Text", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Text", paramTypes, paramValues);
             }
         }
         
@@ -130,11 +130,11 @@ namespace SmartAudioCityGuide.RouteService
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_PropertyChanged@1")]
         public void add_PropertyChanged(System.ComponentModel.PropertyChangedEventHandler value) {
-            Type[] _params1  = new Type[1];
-            object[] _params = new object[1];
-            _params1[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
-            _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
-            m_privateObject.Invoke("add_PropertyChanged", _params1, _params);
+            Type[] paramTypes  = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
+            paramValues[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
+            m_privateObject.Invoke("add_PropertyChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -144,11 +144,11 @@ namespace SmartAudioCityGuide.RouteService
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_PropertyChanged@1")]
         public void remove_PropertyChanged(System.ComponentModel.PropertyChangedEventHandler value) {
-            Type[] _params1  = new Type[1];
-            object[] _params = new object[1];
-            _params1[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
-            _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
-            m_privateObject.Invoke("remove_PropertyChanged", _params1, _params);
+            Type[] paramTypes  = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
+            paramValues[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
+            m_privateObject.Invoke("remove_PropertyChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -156,11 +156,11 @@ namespace SmartAudioCityGuide.RouteService
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RaisePropertyChanged@1")]
         public void RaisePropertyChanged(string propertyName) {
-            Type[] _params1  = new Type[1];
-            object[] _params = new object[1];
-            _params1[0] = typeof(string);
-            _params[0] = ((string)(propertyName));
-            m_privateObject.Invoke("RaisePropertyChanged", _params1, _params);
+            Type[] paramTypes  = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = ((string)(propertyName));
+            m_privateObject.Invoke("RaisePropertyChanged", paramTypes, paramValues);
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("extensionDataField")]

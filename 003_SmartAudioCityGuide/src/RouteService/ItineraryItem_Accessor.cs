@@ -64,19 +64,19 @@ namespace SmartAudioCityGuide.RouteService
                 // Empty type and argument arrays select the parameterless getter; the names "get_"
                 // and "set_" are the compiled accessor methods, so the property must keep exactly
                 // this name.
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((System.Runtime.Serialization.ExtensionDataObject)(m_privateObject.Invoke("get_ExtensionData", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ExtensionData@1")]
             set {
                 // The setter overload is chosen by this one-element type array, so the declared
                 // type here must match the property type exactly or the method lookup fails.
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
-                _params[0] = ((System.Runtime.Serialization.ExtensionDataObject)(value));
-                m_privateObject.Invoke("set_ExtensionData", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(System.Runtime.Serialization.ExtensionDataObject);
+                paramValues[0] = ((System.Runtime.Serialization.ExtensionDataObject)(value));
+                m_privateObject.Invoke("set_ExtensionData", paramTypes, paramValues);
             }
         }
         
@@ -89,17 +89,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CompassDirection@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((string)(m_privateObject.Invoke("get_CompassDirection", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_CompassDirection", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CompassDirection@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(string);
-                _params[0] = value;
-                m_privateObject.Invoke("set_CompassDirection", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_CompassDirection", paramTypes, paramValues);
             }
         }
         
@@ -112,17 +112,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Hints@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ItineraryItemHint[])(m_privateObject.Invoke("get_Hints", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((SmartAudioCityGuide.RouteService.ItineraryItemHint[])(m_privateObject.Invoke("get_Hints", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Hints@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemHint[]);
-                _params[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemHint[])(value));
-                m_privateObject.Invoke("set_Hints", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemHint[]);
+                paramValues[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemHint[])(value));
+                m_privateObject.Invoke("set_Hints", paramTypes, paramValues);
             }
         }
         
@@ -131,17 +131,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Location@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.Location)(m_privateObject.Invoke("get_Location", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((SmartAudioCityGuide.RouteService.Location)(m_privateObject.Invoke("get_Location", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Location@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(SmartAudioCityGuide.RouteService.Location);
-                _params[0] = ((SmartAudioCityGuide.RouteService.Location)(value));
-                m_privateObject.Invoke("set_Location", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(SmartAudioCityGuide.RouteService.Location);
+                paramValues[0] = ((SmartAudioCityGuide.RouteService.Location)(value));
+                m_privateObject.Invoke("set_Location", paramTypes, paramValues);
             }
         }
         
@@ -154,17 +154,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ManeuverType@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ManeuverType)(m_privateObject.Invoke("get_ManeuverType", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((SmartAudioCityGuide.RouteService.ManeuverType)(m_privateObject.Invoke("get_ManeuverType", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ManeuverType@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(SmartAudioCityGuide.RouteService.ManeuverType);
-                _params[0] = ((SmartAudioCityGuide.RouteService.ManeuverType)(value));
-                m_privateObject.Invoke("set_ManeuverType", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(SmartAudioCityGuide.RouteService.ManeuverType);
+                paramValues[0] = ((SmartAudioCityGuide.RouteService.ManeuverType)(value));
+                m_privateObject.Invoke("set_ManeuverType", paramTypes, paramValues);
             }
         }
         
@@ -173,17 +173,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Summary@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.RouteSummary)(m_privateObject.Invoke("get_Summary", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((SmartAudioCityGuide.RouteService.RouteSummary)(m_privateObject.Invoke("get_Summary", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Summary@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(SmartAudioCityGuide.RouteService.RouteSummary);
-                _params[0] = ((SmartAudioCityGuide.RouteService.RouteSummary)(value));
-                m_privateObject.Invoke("set_Summary", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(SmartAudioCityGuide.RouteService.RouteSummary);
+                paramValues[0] = ((SmartAudioCityGuide.RouteService.RouteSummary)(value));
+                m_privateObject.Invoke("set_Summary", paramTypes, paramValues);
             }
         }
         
@@ -192,17 +192,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Text@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Text", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Text", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Text@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(string);
-                _params[0] = value;
-                m_privateObject.Invoke("set_Text", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Text", paramTypes, paramValues);
             }
         }
         
@@ -211,17 +211,17 @@ namespace SmartAudioCityGuide.RouteService
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Warnings@0")]
             get {
-                Type[] _params1 = new Type[0];
-                object[] _params = new object[0];
-                return ((SmartAudioCityGuide.RouteService.ItineraryItemWarning[])(m_privateObject.Invoke("get_Warnings", _params1, _params)));
+                Type[] paramTypes = new Type[0];
+                object[] paramValues = new object[0];
+                return ((SmartAudioCityGuide.RouteService.ItineraryItemWarning[])(m_privateObject.Invoke("get_Warnings", paramTypes, paramValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Warnings@1")]
             set {
-                Type[] _params1  = new Type[1];
-                object[] _params = new object[1];
-                _params1[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemWarning[]);
-                _params[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemWarning[])(value));
-                m_privateObject.Invoke("set_Warnings", _params1, _params);
+                Type[] paramTypes  = new Type[1];
+                object[] paramValues = new object[1];
+                paramTypes[0] = typeof(SmartAudioCityGuide.RouteService.ItineraryItemWarning[]);
+                paramValues[0] = ((SmartAudioCityGuide.RouteService.ItineraryItemWarning[])(value));
+                m_privateObject.Invoke("set_Warnings", paramTypes, paramValues);
             }
         }
         
@@ -248,23 +248,23 @@ namespace SmartAudioCityGuide.RouteService
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("add_PropertyChanged@1")]
         public void add_PropertyChanged(System.ComponentModel.PropertyChangedEventHandler value) {
-            Type[] _params1  = new Type[1];
-            object[] _params = new object[1];
-            _params1[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
-            _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
+            Type[] paramTypes  = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
+            paramValues[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
             // The handler is stored on the wrapped object, so removal must pass the same delegate
             // instance that was added, or the handler stays attached.
-            m_privateObject.Invoke("add_PropertyChanged", _params1, _params);
+            m_privateObject.Invoke("add_PropertyChanged", paramTypes, paramValues);
         }
         
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("remove_PropertyChanged@1")]
         public void remove_PropertyChanged(System.ComponentModel.PropertyChangedEventHandler value) {
-            Type[] _params1  = new Type[1];
-            object[] _params = new object[1];
-            _params1[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
-            _params[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
-            m_privateObject.Invoke("remove_PropertyChanged", _params1, _params);
+            Type[] paramTypes  = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(System.ComponentModel.PropertyChangedEventHandler);
+            paramValues[0] = ((System.ComponentModel.PropertyChangedEventHandler)(value));
+            m_privateObject.Invoke("remove_PropertyChanged", paramTypes, paramValues);
         }
         
         /// <summary>
@@ -273,11 +273,11 @@ namespace SmartAudioCityGuide.RouteService
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RaisePropertyChanged@1")]
         public void RaisePropertyChanged(string propertyName) {
-            Type[] _params1  = new Type[1];
-            object[] _params = new object[1];
-            _params1[0] = typeof(string);
-            _params[0] = ((string)(propertyName));
-            m_privateObject.Invoke("RaisePropertyChanged", _params1, _params);
+            Type[] paramTypes  = new Type[1];
+            object[] paramValues = new object[1];
+            paramTypes[0] = typeof(string);
+            paramValues[0] = ((string)(propertyName));
+            m_privateObject.Invoke("RaisePropertyChanged", paramTypes, paramValues);
         }
         
         /// <summary>

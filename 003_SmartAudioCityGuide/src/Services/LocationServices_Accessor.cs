@@ -31,43 +31,43 @@ namespace SmartAudioCityGuide.Services {
         public void addLocations(SmartAudioCityGuide.Models.Locations location) {
             // The Type array picks the overload, so it must list parameter types in declaration
             // order, matching the values in b.
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(SmartAudioCityGuide.Models.Locations);
-            b[0] = location;
-            m_privateObject.Invoke("addLocations", a, b);
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(SmartAudioCityGuide.Models.Locations);
+            arguments[0] = location;
+            m_privateObject.Invoke("addLocations", argumentTypes, arguments);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findLocationsArround@3")]
         public System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations> findLocationsArround(string lat, string lng, double kilometers) {
-            System.Type[] a = new System.Type[3];
-            object[] b = new object[3];
-            a[0] = typeof(string);
-            a[1] = typeof(string);
-            a[2] = typeof(double);
-            b[0] = lat;
-            b[1] = lng;
-            // The double is boxed to fit the object array; a[2] still tells the lookup it is a
+            System.Type[] argumentTypes = new System.Type[3];
+            object[] arguments = new object[3];
+            argumentTypes[0] = typeof(string);
+            argumentTypes[1] = typeof(string);
+            argumentTypes[2] = typeof(double);
+            arguments[0] = lat;
+            arguments[1] = lng;
+            // The double is boxed to fit the object array; argumentTypes[2] still tells the lookup it is a
             // double.
-            b[2] = ((object)(kilometers));
+            arguments[2] = ((object)(kilometers));
             // The name string must match the target member exactly; a null result passes through
             // the cast as null.
-            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findLocationsArround", a, b)));
+            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findLocationsArround", argumentTypes, arguments)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findAllLocations@0")]
         public System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations> findAllLocations() {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findAllLocations", a, b)));
+            System.Type[] argumentTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.Locations>)(m_privateObject.Invoke("findAllLocations", argumentTypes, arguments)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findLocationByLatAndLng@2")]
         public SmartAudioCityGuide.Models.Locations findLocationByLatAndLng(string lat, string lng) {
-            System.Type[] a = new System.Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(string);
-            a[1] = typeof(string);
-            b[0] = lat;
-            b[1] = lng;
-            return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("findLocationByLatAndLng", a, b)));
+            System.Type[] argumentTypes = new System.Type[2];
+            object[] arguments = new object[2];
+            argumentTypes[0] = typeof(string);
+            argumentTypes[1] = typeof(string);
+            arguments[0] = lat;
+            arguments[1] = lng;
+            return ((SmartAudioCityGuide.Models.Locations)(m_privateObject.Invoke("findLocationByLatAndLng", argumentTypes, arguments)));
         }
         /// <summary>
         /// Only the one-element bool type array tells this call apart from the parameterless
@@ -75,17 +75,17 @@ namespace SmartAudioCityGuide.Services {
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@1")]
         public virtual void Dispose(bool disposing) {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(bool);
-            b[0] = ((object)(disposing));
-            m_privateObject.Invoke("Dispose", a, b);
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(bool);
+            arguments[0] = ((object)(disposing));
+            m_privateObject.Invoke("Dispose", argumentTypes, arguments);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@0")]
         public void Dispose() {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Dispose", a, b);
+            System.Type[] argumentTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Dispose", argumentTypes, arguments);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("db")]
         public SmartAudioCityGuide.Models.SmartAudioCityGuideEntities db {

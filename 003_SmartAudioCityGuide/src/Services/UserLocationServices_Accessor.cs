@@ -31,69 +31,69 @@ namespace SmartAudioCityGuide.Services {
         public void addUserLocation(SmartAudioCityGuide.Models.UserLocations userLocation) {
             // Types and values must line up index by index; the types alone decide which overload
             // Invoke binds.
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
-            b[0] = userLocation;
-            m_privateObject.Invoke("addUserLocation", a, b);
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
+            arguments[0] = userLocation;
+            m_privateObject.Invoke("addUserLocation", argumentTypes, arguments);
         }
         /// <summary>
         /// The name string must match the target member letter for letter, case included.
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("addUserLocationOrUpdatetime@1")]
         public void addUserLocationOrUpdatetime(SmartAudioCityGuide.Models.UserLocations userLocation) {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
-            b[0] = userLocation;
-            m_privateObject.Invoke("addUserLocationOrUpdatetime", a, b);
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
+            arguments[0] = userLocation;
+            m_privateObject.Invoke("addUserLocationOrUpdatetime", argumentTypes, arguments);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserLocationByWindowsPhoneId@1")]
         public bool findUserLocationByWindowsPhoneId(string windowsPhoneId) {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = windowsPhoneId;
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(string);
+            arguments[0] = windowsPhoneId;
             // Casting unboxes the result, so a null coming back here would throw rather than read
             // as false.
-            return ((bool)(m_privateObject.Invoke("findUserLocationByWindowsPhoneId", a, b)));
+            return ((bool)(m_privateObject.Invoke("findUserLocationByWindowsPhoneId", argumentTypes, arguments)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("getUserLocationByWindowsPhoneId@1")]
         public SmartAudioCityGuide.Models.UserLocations getUserLocationByWindowsPhoneId(string windowsPhoneId) {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = windowsPhoneId;
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(string);
+            arguments[0] = windowsPhoneId;
             // Reference results pass through the cast unchanged, so a null from the target reaches
             // the test as null.
-            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("getUserLocationByWindowsPhoneId", a, b)));
+            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("getUserLocationByWindowsPhoneId", argumentTypes, arguments)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserByUserLocationAndDistance@2")]
         public System.Collections.Generic.List<SmartAudioCityGuide.Models.UserLocations> findUserByUserLocationAndDistance(SmartAudioCityGuide.Models.UserLocations userLocation, double distance) {
-            System.Type[] a = new System.Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
-            a[1] = typeof(double);
-            b[0] = userLocation;
-            // distance is boxed for the object array while a[1] keeps its declared type as double.
-            b[1] = ((object)(distance));
-            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("findUserByUserLocationAndDistance", a, b)));
+            System.Type[] argumentTypes = new System.Type[2];
+            object[] arguments = new object[2];
+            argumentTypes[0] = typeof(SmartAudioCityGuide.Models.UserLocations);
+            argumentTypes[1] = typeof(double);
+            arguments[0] = userLocation;
+            // distance is boxed for the object array while argumentTypes[1] keeps its declared type as double.
+            arguments[1] = ((object)(distance));
+            return ((System.Collections.Generic.List<SmartAudioCityGuide.Models.UserLocations>)(m_privateObject.Invoke("findUserByUserLocationAndDistance", argumentTypes, arguments)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserLocationByPhoneId@1")]
         public SmartAudioCityGuide.Models.UserLocations findUserLocationByPhoneId(string phoneId) {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = phoneId;
-            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByPhoneId", a, b)));
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(string);
+            arguments[0] = phoneId;
+            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByPhoneId", argumentTypes, arguments)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("findUserLocationByHash@1")]
         public SmartAudioCityGuide.Models.UserLocations findUserLocationByHash(string hash) {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = hash;
-            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByHash", a, b)));
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(string);
+            arguments[0] = hash;
+            return ((SmartAudioCityGuide.Models.UserLocations)(m_privateObject.Invoke("findUserLocationByHash", argumentTypes, arguments)));
         }
         /// <summary>
         /// Latitude goes before longitude in both arrays; both are double, so swapping them would
@@ -101,26 +101,26 @@ namespace SmartAudioCityGuide.Services {
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("updateLatitudeAndLongitudeByPhoneId@3")]
         public void updateLatitudeAndLongitudeByPhoneId(string phoneId, double latitude, double longitude) {
-            System.Type[] a = new System.Type[3];
-            object[] b = new object[3];
-            a[0] = typeof(string);
-            a[1] = typeof(double);
-            a[2] = typeof(double);
-            b[0] = phoneId;
-            b[1] = ((object)(latitude));
-            b[2] = ((object)(longitude));
-            m_privateObject.Invoke("updateLatitudeAndLongitudeByPhoneId", a, b);
+            System.Type[] argumentTypes = new System.Type[3];
+            object[] arguments = new object[3];
+            argumentTypes[0] = typeof(string);
+            argumentTypes[1] = typeof(double);
+            argumentTypes[2] = typeof(double);
+            arguments[0] = phoneId;
+            arguments[1] = ((object)(latitude));
+            arguments[2] = ((object)(longitude));
+            m_privateObject.Invoke("updateLatitudeAndLongitudeByPhoneId", argumentTypes, arguments);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("updateHasById@2")]
         public void updateHasById(int idUserLocation, string hash) {
-            System.Type[] a = new System.Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(int);
-            a[1] = typeof(string);
-            // The id is boxed as an int; a[0] declares the int parameter the lookup must find.
-            b[0] = ((object)(idUserLocation));
-            b[1] = hash;
-            m_privateObject.Invoke("updateHasById", a, b);
+            System.Type[] argumentTypes = new System.Type[2];
+            object[] arguments = new object[2];
+            argumentTypes[0] = typeof(int);
+            argumentTypes[1] = typeof(string);
+            // The id is boxed as an int; argumentTypes[0] declares the int parameter the lookup must find.
+            arguments[0] = ((object)(idUserLocation));
+            arguments[1] = hash;
+            m_privateObject.Invoke("updateHasById", argumentTypes, arguments);
         }
         /// <summary>
         /// Only the one-element bool type array separates this from the parameterless Dispose
@@ -128,17 +128,17 @@ namespace SmartAudioCityGuide.Services {
         /// </summary>
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@1")]
         public virtual void Dispose(bool disposing) {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(bool);
-            b[0] = ((object)(disposing));
-            m_privateObject.Invoke("Dispose", a, b);
+            System.Type[] argumentTypes = new System.Type[1];
+            object[] arguments = new object[1];
+            argumentTypes[0] = typeof(bool);
+            arguments[0] = ((object)(disposing));
+            m_privateObject.Invoke("Dispose", argumentTypes, arguments);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Dispose@0")]
         public void Dispose() {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            m_privateObject.Invoke("Dispose", a, b);
+            System.Type[] argumentTypes = new System.Type[0];
+            object[] arguments = new object[0];
+            m_privateObject.Invoke("Dispose", argumentTypes, arguments);
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("db")]
         public SmartAudioCityGuide.Models.SmartAudioCityGuideEntities db {
