@@ -46,9 +46,9 @@ namespace SmartAudioCityGuide.Tests
         public void ContactAddSavesTheContact()
         {
             string name = "contact " + Unique();
-            var contact = ContactController_Accessor.AttachShadow(InContext(new ContactController()));
+            var contactController = ContactController_Accessor.AttachShadow(InContext(new ContactController()));
 
-            var result = (ViewResult)contact.add(new Contacts { name = name, eMail = "someone@example.org", city = "Recife" });
+            var result = (ViewResult)contactController.add(new Contacts { name = name, eMail = "someone@example.org", city = "Recife" });
 
             Assert.Equal("add", result.ViewName);
             using (var db = new SmartAudioCityGuideEntities())
@@ -61,9 +61,9 @@ namespace SmartAudioCityGuide.Tests
         public void ContactAddWithAnEmptyRequiredFieldGoesBackToTheFormUnsaved()
         {
             string name = "contact " + Unique();
-            var contact = ContactController_Accessor.AttachShadow(InContext(new ContactController()));
+            var contactController = ContactController_Accessor.AttachShadow(InContext(new ContactController()));
 
-            var result = (ViewResult)contact.add(new Contacts { name = name, eMail = "" });
+            var result = (ViewResult)contactController.add(new Contacts { name = name, eMail = "" });
 
             Assert.Equal("index", result.ViewName);
             Assert.NotEmpty(result.ViewData.ModelState["eMail"].Errors);
@@ -131,12 +131,12 @@ namespace SmartAudioCityGuide.Tests
         public void EmailsLandInThePickupFolderWithTheirLinks()
         {
             Directory.CreateDirectory(MailFolder);
-            var email = EmailController_Accessor.AttachShadow(new EmailController());
+            var emailController = EmailController_Accessor.AttachShadow(new EmailController());
             string user = Unique() + "@example.org", helper = Unique() + "@example.org", forgetful = Unique() + "@example.org";
 
-            email.sendEmailToAuthenticateAUser(new Users { name = "Ana", userName = user, hash = "h1" });
-            email.sendEmailToFollowUser(helper, "h2");
-            email.sendPasswordToUser(forgetful, "secret");
+            emailController.sendEmailToAuthenticateAUser(new Users { name = "Ana", userName = user, hash = "h1" });
+            emailController.sendEmailToFollowUser(helper, "h2");
+            emailController.sendPasswordToUser(forgetful, "secret");
 
             Assert.Contains("http://127.0.0.1:8080/Email/authenticate?userName=" + Uri.EscapeDataString(user) + "&hash=h1", MailTo(user));
             Assert.Contains("http://127.0.0.1:8080/HelpMode/follow?hash=h2", MailTo(helper));

@@ -26,7 +26,7 @@ namespace SmartAudioCityGuide.Tests
             }
         }
 
-        static void Server(string sql)
+        static void ExecuteOnServer(string sql)
         {
             NpgsqlConnection.ClearAllPools();
             using (var connection = new NpgsqlConnection(ConnectionString("postgres")))
@@ -57,8 +57,8 @@ namespace SmartAudioCityGuide.Tests
             // As the start command leaves it: the database exists, without tables. The application's
             // start runs InicializeDatabase: the migrations, then Seed.
             const string database = "smartaudio_data_initializer";
-            Server("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)");
-            Server("CREATE DATABASE \"" + database + "\"");
+            ExecuteOnServer("DROP DATABASE IF EXISTS \"" + database + "\" WITH (FORCE)");
+            ExecuteOnServer("CREATE DATABASE \"" + database + "\"");
             var info = new DbContextInfo(typeof(SmartAudioCityGuideEntities), new DbConnectionInfo(ConnectionString(database), "Npgsql"));
             using (var context = (SmartAudioCityGuideEntities)info.CreateInstance())
             {

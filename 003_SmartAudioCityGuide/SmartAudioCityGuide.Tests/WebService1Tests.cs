@@ -104,7 +104,7 @@ namespace SmartAudioCityGuide.Tests
             {
                 Assert.Throws<SoapException>(() => service.addComentAndSoundToLocation("1", new byte[1], new WebServiceModels.Comments { derivedData = text }, wrong));
                 Assert.Throws<SoapException>(() => service.getSoundCommentFromLocation(1, wrong));
-                Assert.Throws<SoapException>(() => service.getSoundCommentFromLocationAndTypeOfComment(1, 0, wrong));
+                Assert.Throws<SoapException>(() => service.getSoundCommentFromLocationAndTypeOfComment(1, (int)TypeOfComment.Unknow, wrong));
             }
             using (var db = new SmartAudioCityGuideEntities())
             {
